@@ -1,0 +1,1480 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using System.IO.Ports;
+using System.Management;   // must add reference
+using System.Threading;
+using System.Linq;
+
+namespace jCOM1939MonitorPro
+{								 
+	public partial class frmMain : System.Windows.Forms.Form
+	{
+		public bool SaveTransmitData(long lPGN, byte cDestAddr, byte cPriority, int nInterval, byte[] pData, int nDataLen, string sDescription, bool bDisplay, ref int nRow)
+		{
+			bool bRetVal = false;
+			bool bOverwriteData = false;
+			// check if the PGN is already in the transmit buffer. If yes, then overwrite it
+			int n = 0;
+
+			// the next routine just checks, where the PGN is allocated
+			for (n = 0; n < nTransmitEntries; n++)
+			{
+				if (pTransmitPGNs[n].lPGN == lPGN)
+				{
+					bOverwriteData = true;
+					break;
+				}
+			}
+	
+			// now modify the buffer for further processing
+			if(bOverwriteData == true)
+			{
+				// overwrite data
+				pTransmitPGNs[n].lPGN = lPGN;
+				pTransmitPGNs[n].cDestAddr = cDestAddr;
+				pTransmitPGNs[n].cPriority = cPriority;
+				pTransmitPGNs[n].nDataLen = nDataLen;
+				pTransmitPGNs[n].nInterval = nInterval;
+				pTransmitPGNs[n].sDescription = sDescription;
+				pTransmitPGNs[n].bDisplay = bDisplay;
+				// A fresh array is allocated, so the entry never shares the caller's buffer. pData
+				// must hold at least nDataLen bytes.
+				pTransmitPGNs[n].pData = new byte[nDataLen];
+
+				for(int m=0; m < nDataLen; m++)
+				{
+					pTransmitPGNs[n].pData[m] = pData[m];
+				}
+
+				pTransmitPGNs[n].nTimer = 0;
+				pTransmitPGNs[n].nCounter = 0;
+				
+				// now also transmit the new data
+				bool bDisplayTX;
+
+				// The master radio buttons override the display flag of each entry. The flag
+				// stored on the entry is used only when neither button is checked.
+				if(rbDisableAll.Checked == true)
+				{
+					// disable all
+					bDisplayTX = false;
+				}
+				else if (rbEnableAll.Checked == true)
+				{
+					// enable all
+					bDisplayTX = true;
+				} 
+				else
+				{
+					if (pTransmitPGNs[n].bDisplay == false)
+						bDisplayTX = false;
+					else
+						bDisplayTX = true;
+				}
+				
+				// now send the periodic message to the gateway:
+				jCOM1939.TXP_J1939(pTransmitPGNs[n].lPGN, pTransmitPGNs[n].cDestAddr, nJ1939NegotiatedAddress, pTransmitPGNs[n].cPriority, pTransmitPGNs[n].pData, pTransmitPGNs[n].nDataLen, pTransmitPGNs[n].nInterval, bDisplayTX);
+
+				bRetVal = true;
+
+			}
+			else
+			{
+				// The transmit table holds at most 50 PGNs. When it is full, a new PGN is rejected
+				// and false is returned.
+				if(nTransmitEntries < 50)
+				{
+					// second rest of the function: PGN does not yet exist in the transmit buffer
+					// attach data to end of transmit buffer
+					pTransmitPGNs[nTransmitEntries].lPGN = lPGN;
+					pTransmitPGNs[nTransmitEntries].cDestAddr = cDestAddr;
+					pTransmitPGNs[nTransmitEntries].cPriority = cPriority;
+					pTransmitPGNs[nTransmitEntries].nDataLen = nDataLen;
+					pTransmitPGNs[nTransmitEntries].nInterval = nInterval;
+					pTransmitPGNs[nTransmitEntries].sDescription = sDescription;
+					pTransmitPGNs[nTransmitEntries].bDisplay = bDisplay;
+					pTransmitPGNs[nTransmitEntries].pData = new byte[nDataLen];
+
+					for(int m=0; m < nDataLen; m++)
+					{
+						pTransmitPGNs[nTransmitEntries].pData[m] = pData[m];
+					}
+
+					pTransmitPGNs[nTransmitEntries].nTimer = 0;
+					pTransmitPGNs[nTransmitEntries].nCounter = 0;
+
+					// A new entry with an interval of 0 or less is only stored and not sent. An
+					// existing entry is always resent, whatever its interval.
+					if (pTransmitPGNs[nTransmitEntries].nInterval > 0)
+					{
+						// now also transmit the new data
+						bool bDisplayTX;
+
+						if(rbDisableAll.Checked == true)
+						{
+							// disable all
+							bDisplayTX = false;
+						}
+						else if (rbEnableAll.Checked == true)
+						{
+							// enable all
+							bDisplayTX = true;
+						} 
+						else
+						{
+							if (pTransmitPGNs[nTransmitEntries].bDisplay == false)
+								bDisplayTX = false;
+							else
+								bDisplayTX = true;
+
+						}
+
+
+						// now send the periodic message to the gateway:
+						jCOM1939.TXP_J1939(pTransmitPGNs[nTransmitEntries].lPGN, pTransmitPGNs[nTransmitEntries].cDestAddr, nJ1939NegotiatedAddress, pTransmitPGNs[nTransmitEntries].cPriority, pTransmitPGNs[nTransmitEntries].pData, pTransmitPGNs[nTransmitEntries].nDataLen, pTransmitPGNs[nTransmitEntries].nInterval, bDisplayTX);
+
+					}
+
+					nTransmitEntries++;
+					bRetVal = true;				
+				}
+			}
+
+
+			if (bRetVal == true)
+			{
+				// The next code sorts the table according to PGN size
+				//--------------------------------------------------------------------------
+				// The PGNs need to be displayed from low to high
+				// for that out reason, clear the sorting pointer first
+				for(n=0; n < nTransmitEntries; n++) 
+				{
+					// Setting nRow to -1 marks every entry as not yet placed, so the sort below
+					// can tell which entries are still free.
+					pTransmitPGNs[n].nRow = -1;
+				}
+				
+				// now resort
+				for(n=0; n < nTransmitEntries; n++) 
+				{
+					// find next lowest in unsorted index
+					long lLowestIndex = 2097152L;
+					int nLowestPointer = 0;
+					
+					for (int  k=0; k < nTransmitEntries; k++)
+					{
+						if (pTransmitPGNs[k].lPGN < lLowestIndex)
+						{
+							if (pTransmitPGNs[k].nRow == -1)
+							{
+								lLowestIndex = pTransmitPGNs[k].lPGN;
+								nLowestPointer = k;
+							}
+						}
+					}
+					
+					pTransmitPGNs[nLowestPointer].nRow = n;
+
+					// check, where the PGN is allocated in the transmit buffer
+					if(pTransmitPGNs[nLowestPointer].lPGN == lPGN)
+					{
+						// nRow returns the display row of the PGN that was just saved, after
+						// sorting. It is left unchanged when the save fails.
+						nRow = n;
+					}
+				}
+			}
+
+			return bRetVal;
+		}
+
+		public void LoadAllPeriodicMessages(bool bClear)
+		{
+			// 0xFE means no address has been claimed yet. Nothing is sent until an address exists.
+			if(nJ1939NegotiatedAddress != 0xfe) // Means not targeted
+			{
+
+				// Clear all transmit buffer and transmit
+				for (int n=0; n < nTransmitEntries; n++)
+				{
+					// clear values. necessary, when loading a new session file
+					pTransmitPGNs[n].nTimer = 0;
+					pTransmitPGNs[n].nCounter = 0;
+
+					// set the data to be displayed according to master button
+
+					bool bDisplayTX;
+
+					if(rbDisableAll.Checked == true)
+					{
+						// disable all
+						bDisplayTX = false;
+					}
+					else if (rbEnableAll.Checked == true)
+					{
+						// enable all
+						bDisplayTX = true;
+					} 
+					else
+					{
+						if (pTransmitPGNs[n].bDisplay == false)
+							bDisplayTX = false;
+						else
+							bDisplayTX = true;
+					}
+					
+					// When bClear is set, nRate stays 0, which stops the periodic message at the
+					// gateway. The test against -1 below never fails for the clear case.
+					int nRate = 0; //nRate means "disable" here
+
+					if (bClear == true)
+					{
+						// Clear the periodic rate by setting it to 0
+						// that means, the periodic rate is taken back
+						bDisplayTX = false;
+					}
+					else
+					{
+						// Set a periodic rate
+						// that means a periodic rate is set
+						nRate = pTransmitPGNs[n].nInterval;
+					}
+					
+					if (nRate != -1)
+					{
+						// from that point onwards, send the periodic message
+						jCOM1939.TXP_J1939(pTransmitPGNs[n].lPGN, pTransmitPGNs[n].cDestAddr, nJ1939NegotiatedAddress, pTransmitPGNs[n].cPriority, pTransmitPGNs[n].pData, pTransmitPGNs[n].nDataLen, (int)nRate, bDisplayTX);
+					}
+
+					// A short pause between commands so the gateway is not flooded while the whole
+					// table is reloaded.
+					Thread.Sleep(5);
+				}
+			}
+		}
+
+		public bool CheckTxDataEntries(ref long lPGN, ref byte cDestAddr, ref byte cPriority, ref int nInterval, ref byte[] pData, ref int nDataLen, bool bCheckDataField)
+		{
+			bool bRetVal = false;
+
+			try 
+			{
+				// Check form data formats
+				lPGN = Convert.ToInt32(txtTxPGN.Text);
+				cDestAddr = Convert.ToByte(txtTxDA.Text);
+				cPriority = Convert.ToByte(txtTxPriority.Text);
+				nInterval = Convert.ToInt16(txtTxInterval.Text);
+				string s = txtTxData.Text.Trim(' ');
+
+
+				if (bCheckDataField == true)
+				{
+					// convert string to number of bytes
+					string[] sNumOfBytes = s.Split(' ');
+					nDataLen = sNumOfBytes.Length;
+					pData	= new byte[nDataLen];
+
+					// convert any string to decimal, if format is correct.
+					int p = 0;
+					foreach (string thisStr in sNumOfBytes)
+					{
+						// The loop stops at the first invalid byte. The remaining bytes of pData
+						// stay 0.
+						bRetVal = ConvertToByte(thisStr, ref pData[p++]);
+						if (!bRetVal)
+							break;
+					}
+				}
+				else
+					bRetVal = true;
+
+			} 
+			catch 
+			{
+				bRetVal = false;
+			}
+	
+			return bRetVal;
+		}
+
+		public void TabEnableTransmit(bool bEnable, bool bDel, bool bSave, bool bTransmit)
+		{
+			btnTxTransmit.Enabled = bTransmit;
+			btnRequest.Enabled = bEnable;
+		}
+
+		private void btnScanNetwork_Click(object sender, System.EventArgs e)
+		{
+			// The payload is the requested PGN, least significant byte first: 0x00EE00, which is
+			// the address-claimed PGN.
+			byte[] RequestData = new byte[3]{0x00, 0xEE, 0x00}; 
+
+			if(nJ1939NegotiatedAddress != 0xfe) // Means not targeted
+			{
+
+				listViewScanNetwork.Items.Clear();
+	
+				// lock all address in the range of 0 - 255
+				jCOM1939.FA_J1939(PGNAddressClaimed);
+	
+				// Let the gateway a little break, before transmitting...
+				Thread.Sleep(200);
+
+				// transmit the message
+				jCOM1939.TX_J1939(PGNRequest, 255, nJ1939NegotiatedAddress, 6, RequestData, 3, false);
+	
+				// Now all messages order their address claim BUT because they lost the bus arbitration, only the device
+				// with the highest priority will get the claim
+				// So to prevent loosing this arbitration, lock all addresses in the COM1939 device
+
+				// Start the Timer
+				TimerScanNetwork.nCount = SCAN_TIMEOUT;
+				// timerLoop_Tick collects address-claim replies only while bStart is set. When the
+				// timer sets bExpired, the lock is released and the scan button is enabled again.
+				TimerScanNetwork.bStart = true;
+				TimerScanNetwork.bExpired = false;
+
+				// The scan button stays disabled until the scan timer has expired, so scans cannot
+				// overlap.
+				btnScanNetwork.Enabled = false;
+
+			}
+		} // end btnScanNetwork_Click
+
+		public string GetNAMERowString(int nRow, byte[] pNAME)
+		{
+			string s = "";
+
+			switch (nRow)
+			{
+				case (0):   // Arbitrary Address Capable (1)
+					// The NAME is 64 bits, least significant byte first. Each case pulls one field
+					// out of it; the number in brackets is the field width in bits.
+					int nAAC = (pNAME[7] & (0x80)) >> 7;
+					s = nAAC.ToString();
+					break;
+				case (1):   // Industry Group (3)
+					int nIND = (pNAME[7] & (0x70)) >> 4; 
+					s = nIND.ToString();
+					break;
+				case (2):   // Vehicle System Instance (4)
+					int nVSI = (pNAME[7] & (0x0f));
+					s = nVSI.ToString();
+					break;
+				case (3):   // Vehicle System (7)
+					int nVS = (pNAME[6] & (0xFE)) >> 1;
+					s = nVS.ToString();
+					break;
+				case (4):   // device function (Bit 2-8) (8)
+					int nFUNC = pNAME[5];
+					s = nFUNC.ToString();
+					break;
+				case (5):   // device_function_instance byte 4 (Bit bit 4-8) (5)
+					int nFUNCINST = (pNAME[4] & (0xF8)) >> 3;
+					s = nFUNCINST.ToString();
+					break;
+				case (6):   // ECU_Instance byte 4 (bit 7-1) (3)
+					int nRes = pNAME[4] & (0x07);
+					s = nRes.ToString();
+					break;
+				case (7):   // Manufacturer code byte 4-3 (bit 8-1) (11)
+					// The manufacturer code has 11 bits: 8 bits from byte 3 as the high part, and
+					// the top 3 bits of byte 2 as the low part. Example: byte 3 = 0x01 and byte 2
+					// = 0x20 give 9.
+					UInt32 nMANCODE = (UInt32)((UInt32)((pNAME[3] << 3) & 0x7f8) + (((UInt32)(pNAME[2]) & 0xe0) >> 5));
+					s = nMANCODE.ToString();
+					break;
+				case (8):   // identity number byte 2-0 (bit 5-1) (21)
+					// The identity number has 21 bits: the low 5 bits of byte 2, followed by bytes
+					// 1 and 0.
+					UInt32 nIDNUM = (((UInt32)(pNAME[2] & 0x1F)) << 16 ) + (((UInt32)pNAME[1]) << 8) + ((UInt32)pNAME[0]);
+					s = nIDNUM.ToString();
+					break;
+
+			}
+
+			return s;
+		}
+
+		private void btnGatewayReset_Click(object sender, System.EventArgs e)
+		{
+			bGatewayResetAtProgramStart = true;
+
+			jCOM1939.RESET_J1939((int)lCANBaudrateIndex);
+
+			// tell the gateway to lock all addresses (otherwise Address Claim will take to long)
+			jCOM1939.FA_J1939(PGNRequest);
+			// VIEWCOL_Receive_Descr is also used as the delay in milliseconds between gateway
+			// commands.
+			Thread.Sleep(VIEWCOL_Receive_Descr);
+
+			// set message mode
+			jCOM1939.MM_J1939(2); // This commands sets the Message mode. Address filtering is enabled and 
+									// proprietary messages are received properly.
+			Thread.Sleep(VIEWCOL_Receive_Descr);
+
+			// set ACK
+			jCOM1939.SA_J1939(0); // Set ACK: 0 = acknowledgement is disabled : messages will not be ack’ed on the CAN bus. 1 = acknowledgement is enabled
+			Thread.Sleep(VIEWCOL_Receive_Descr);
+
+		}
+
+		private void btnClearGatewayLog_Click(object sender, System.EventArgs e)
+		{
+			timerLoop.Enabled = false;	// This might take a while, avoid a thread overlap by disabling the timer after the data was read
+
+			// Clear the log and set all internal counters to 0
+			nGatewayLogCounter = 0;                            // <- VERY IMPORTANT !!!
+			nNumberOfGatewayRows = 100;
+
+			c1FlexGridGatewayLog.Rows = nNumberOfGatewayRows;
+			// Rows are cleared only up to nNumberOfGatewayRows-2, so the last row keeps its text.
+			for (int i = 0; i < nNumberOfGatewayRows-1; i++)
+				c1FlexGridGatewayLog.set_TextMatrix(i, 0, "");
+
+			c1FlexGridGatewayLog.Row = 0;
+
+			timerLoop.Enabled = true;
+		}
+
+		private void btnRequestStatus_Click(object sender, System.EventArgs e)
+		{
+			// Request update on own Status, check if device is connected
+			jCOM1939.RQ_J1939(9);
+		}
+
+		private void chkACKEnable_CheckedChanged(object sender, System.EventArgs e)
+		{
+			if(chkACKEnable.Checked == true) 
+			{
+				// set acknowledge
+				jCOM1939.SA_J1939(1);
+			}
+			else
+			{
+				// reset acknowledge
+				jCOM1939.SA_J1939(0);
+			}
+		}
+
+		private void btnHeartbeat_Click(object sender, System.EventArgs e)
+		{
+			jCOM1939.SH_J1939(Convert.ToInt32(txtHeartbeat.Text));
+		}
+
+	
+		private void timerLoop_Tick(object sender, System.EventArgs e)
+		{
+			long lPGN = 0;
+			int nDA = 0;
+			int nSA = 0;
+			int nPrio = 0;
+			byte[] pData = new byte[8];
+			int nLength = 0;
+			int nRetVal = 0;
+
+			// This runs before the receive loop, so the address lock is released before the next
+			// batch of frames is handled.
+			if(TimerScanNetwork.bExpired)
+			{
+				// lock all address from 0-255 (release 255 for scanning)
+				jCOM1939.FD_J1939(PGNAddressClaimed);
+
+				btnScanNetwork.Enabled = true;
+	
+				// Clear the Expire Flag
+				TimerScanNetwork.bExpired = false;
+			}
+
+			// continous read or until FIFO is empty
+			while ((nRetVal = jCOM1939.RX_J1939(ref lPGN, ref nDA, ref nSA, ref nPrio, ref pData, ref nLength)) != 1)
+			{
+				switch (nRetVal)
+				{
+					case (2) :
+							nErrorCounter++;
+							lblErrorCount.Text = nErrorCounter.ToString();
+					break;
+
+					case (0) :
+					{
+						bool bDisplayMessage = true;
+						bool bTransmitMessage = true;
+						#region ReceivedMessagesCounter
+
+						//Check if Message is transmit message
+						for (int n=0; n < nTransmitEntries; n++)
+						{
+							// A PGN that is in the transmit table counts as one sent by this tool.
+							// Such frames are marked TX and get a different column marker.
+							if (pTransmitPGNs[n].lPGN == lPGN)
+							{
+								bTransmitMessage = false;
+								break;
+							}
+						}
+						//Save the data in the CTalkRecorder
+						if (bRecSessionOn)
+						{
+							 if (bTransmitMessage) 
+								   Recorder.pJ1939DataFrames[Recorder.nJ1939DataFrameEntries].sModus = "RX";
+							 else
+								   Recorder.pJ1939DataFrames[Recorder.nJ1939DataFrameEntries].sModus = "TX";
+							 // Copy frame PGN and Data to frame pointer
+							 Recorder.pJ1939DataFrames[Recorder.nJ1939DataFrameEntries].lPGN = lPGN;
+							 Recorder.pJ1939DataFrames[Recorder.nJ1939DataFrameEntries].nDest = nDA;
+							 Recorder.pJ1939DataFrames[Recorder.nJ1939DataFrameEntries].nSrc = nSA;
+							 Recorder.pJ1939DataFrames[Recorder.nJ1939DataFrameEntries].nPriority = nPrio;
+							 Recorder.pJ1939DataFrames[Recorder.nJ1939DataFrameEntries].nDataLen = nLength;
+							 Recorder.pJ1939DataFrames[Recorder.nJ1939DataFrameEntries].pData = new byte[nLength];
+						 
+							 for (int i = 0; i < nLength; i++)
+							 {
+								 Recorder.pJ1939DataFrames[Recorder.nJ1939DataFrameEntries].pData[i] = pData[i];
+							 }
+
+							 Recorder.pJ1939DataFrames[Recorder.nJ1939DataFrameEntries].sDescription = CreatePGNSDescription(lPGN, pData);
+
+							 Recorder.nJ1939DataFrameEntries++;
+
+							 // Every 100 frames the recorder buffer is handed to
+							 // StoreDataFrameList. The entry count has to be reset there, or the
+							 // array index overflows.
+							 if (Recorder.nJ1939DataFrameEntries >= 100)
+							 {
+								 Recorder.StoreDataFrameList();
+							 }
+
+							 // Update recording entries
+							 nRecordings++;
+							 lblRecordings.Text = nRecordings.ToString();
+						} 
+
+						if (chkRXData.Checked == true)
+						{
+							UpdateGatewayLog("RXDATA");
+						}
+
+						// if Address Claim: update claim list
+
+						if (TimerScanNetwork.bStart && (lPGN == PGNAddressClaimed))
+						{
+							string[] t = new string[VIEWCOLCOUNT_Receive];
+							t[0] = nSA.ToString();
+							t[1] = "0x";
+
+							// The NAME is shown most significant byte first, so the bytes are read
+							// in reverse order, from 7 down to 0.
+							for (int n=7; n >= 0; n--)
+							{
+								string sA = String.Format("{0:X}", pData[n]);
+								if (sA.Length == 1)
+									sA = "0" + sA;
+
+								t[1] += sA;
+							}
+
+							// The nine NAME fields go into columns 2 to 10, so
+							// VIEWCOLCOUNT_Receive must be at least 11.
+							for (int k = 0; k <= 8; k++)
+							{
+								t[k+2] = GetNAMERowString(k, pData);
+							}
+
+							ListViewItem lItem = new ListViewItem(t);
+							listViewScanNetwork.Items.Add(lItem);
+
+							// DO NOT Display
+							bDisplayMessage = false;
+						}
+                                       
+
+						if(lPGN == PGNRequest)
+						{
+							// check for destination address
+                            if (((byte)nDA == nJ1939NegotiatedAddress) || (nDA == 0xFF))
+							{
+								ProcessRequestMessage(pData, nLength);
+							}
+							else
+								bDisplayMessage = false;
+						}
+
+						bool bNewPGN = false;
+						int nPGNIndex = 0;
+
+						if(bDisplayMessage == true)
+						{
+							if (bRecordingView == true)
+							{
+								// > if more data received as rows are available, delete complete Display and set data pointer to 0
+								// >> limit display rate, otherwise there could appear lots of problems
+								c1FlexGridReceive.set_TextMatrix(0, 0, "#");
+
+								nReceivedMessagesCounter ++;
+
+								// When the row limit is reached, the grid shrinks to about one
+								// screen of rows (19 pixels each) and numbering starts again at 1.
+								if(nReceivedMessagesCounter >= MAXGRIDROWS)
+								{
+									c1FlexGridReceive.Rows = c1FlexGridReceive.Height / 19;
+									for(int o = 1; o < c1FlexGridReceive.Rows; o++)
+									{
+										for(int p = 0; p < VIEWCOLCOUNT_Receive; p++)
+										{
+											// NOTE: speed improvement able when clearing only those items, which contains data
+											c1FlexGridReceive.set_TextMatrix(o, p, "");
+										}
+									}
+
+									c1FlexGridReceive.Row = 1;
+									nReceivedMessagesCounter = 1;
+								}
+
+
+								// if data pointer is greater than rows, add rows in "steps" instead of adding one by one
+								// >> this adding process "slows down" data reception!!
+								if(nReceivedMessagesCounter >= c1FlexGridReceive.Rows)
+								{
+									// increase number of rows in the display by stepsize
+									c1FlexGridReceive.Rows = c1FlexGridReceive.Rows + 500; 
+								}
+
+								// place the index of reception order
+								c1FlexGridReceive.set_TextMatrix(nReceivedMessagesCounter, 0, nReceivedMessagesCounter.ToString());
+
+								// if received message was generated in the gateway or from outside
+								if (bTransmitMessage == true)
+								{
+									c1FlexGridReceive.set_TextMatrix(nReceivedMessagesCounter, 2, " x");
+								}
+								else
+								{
+									c1FlexGridReceive.set_TextMatrix(nReceivedMessagesCounter, 2, "     x");
+								}
+
+								// place the PGN into the display
+								string sArrangeFieldEntry = "";
+								string sTotalOutputString = "";
+
+								if (SessionFile.nDisplayPGN == 0)
+								{
+									sArrangeFieldEntry = lPGN.ToString();
+								}
+								else
+								{
+									sArrangeFieldEntry = String.Format("{0:X}", lPGN);
+
+									while (sArrangeFieldEntry.Length < 4)
+									{
+										sArrangeFieldEntry = "0" + sArrangeFieldEntry;
+									}
+
+									sArrangeFieldEntry = sArrangeFieldEntry + "h";
+								}
+
+
+								while (sArrangeFieldEntry.Length < 6)
+								{
+									sArrangeFieldEntry = " " + sArrangeFieldEntry;
+								}
+
+								// Put the PGN in the field
+								sTotalOutputString = sTotalOutputString + sArrangeFieldEntry;
+
+								// place source address in the display
+								if (SessionFile.nDisplaySA == 0)
+								{
+									sArrangeFieldEntry = nSA.ToString();
+								}
+								else
+								{
+									sArrangeFieldEntry = String.Format("{0:X}", nSA);
+									while (sArrangeFieldEntry.Length < 2)
+									{
+										sArrangeFieldEntry = "0" + sArrangeFieldEntry;
+									}
+									sArrangeFieldEntry = sArrangeFieldEntry + "h";
+								}
+	
+								while (sArrangeFieldEntry.Length < 5)
+								{
+									sArrangeFieldEntry = " " + sArrangeFieldEntry;
+								}
+
+								// Put the SA in the field
+								sTotalOutputString = sTotalOutputString + sArrangeFieldEntry;
+
+								// place destination address in the display
+								if(SessionFile.nDisplayDA == 0)
+								{
+									sArrangeFieldEntry = nDA.ToString();
+								}
+								else
+								{
+									sArrangeFieldEntry = String.Format("{0:X}", nDA);
+									
+									while (sArrangeFieldEntry.Length < 2)
+									{
+										sArrangeFieldEntry = "0" + sArrangeFieldEntry;
+									}
+							
+									sArrangeFieldEntry = sArrangeFieldEntry + "h";						
+								}
+
+								while (sArrangeFieldEntry.Length < 5)
+								{
+									sArrangeFieldEntry = " " + sArrangeFieldEntry;
+								}
+
+								// Put the DA in the field
+								sTotalOutputString = sTotalOutputString + sArrangeFieldEntry;
+
+								// next puts the priority and data length into the output string
+								sArrangeFieldEntry = nPrio.ToString();
+								
+								while (sArrangeFieldEntry.Length < 3)
+								{
+									sArrangeFieldEntry = " " + sArrangeFieldEntry;
+								}
+
+								sTotalOutputString = sTotalOutputString + sArrangeFieldEntry;
+
+								sArrangeFieldEntry = nLength.ToString();
+
+								while (sArrangeFieldEntry.Length < 3)
+								{
+									sArrangeFieldEntry = " " + sArrangeFieldEntry;
+								}
+
+								sTotalOutputString = sTotalOutputString + sArrangeFieldEntry;
+
+								// put the complete output string into the display
+								c1FlexGridReceive.set_TextMatrix(nReceivedMessagesCounter, 4, sTotalOutputString);
+
+								//finally put data into the output string
+								string sData1 = "";
+								string sData2 = "";
+
+								for (int k = 0; k < nLength; k++)
+								{
+									if(SessionFile.nDisplayData == 0)
+									{
+											sData1 = sData1 + pData[k].ToString() + " ";
+									} 
+									else
+									{
+										sData2 = String.Format("{0:X}", pData[k]);
+										if(sData2.Length == 1)
+										{
+											sData2 = "0" + sData2;
+										}
+										sData1 = sData1 + sData2 + "h ";
+									}
+								}
+
+								// put the data into the output string
+								c1FlexGridReceive.set_TextMatrix(nReceivedMessagesCounter, 9, sData1);
+
+								// now generate the description string
+								sData1 = CreatePGNSDescription(lPGN, pData);
+
+								// put the description string into the output string
+								c1FlexGridReceive.set_TextMatrix(nReceivedMessagesCounter, VIEWCOL_Receive_Descr, sData1);
+
+								if(chkAutoScrolling.Checked == true)
+								{
+									c1FlexGridReceive.Row = nReceivedMessagesCounter;
+								}
+							}
+							else
+							{
+								// VIEW: Only latest PGNs and their occurance
+								c1FlexGridReceive.set_TextMatrix(0, 0, "Count");
+
+								// check, if the currently received PGN was already received before
+								bNewPGN = false;
+									 
+								nPGNIndex = 0;
+
+								// In the "latest PGN" view, each distinct PGN has a fixed row,
+								// nPGNIndex + 1, and only its counter and data are updated. A new
+								// row is counted only for a PGN seen for the first time.
+								if(nDataDisplayCounter == 0)
+								{
+									pDataDisplay[nDataDisplayCounter].lPGN = lPGN;
+									pDataDisplay[nDataDisplayCounter].lCounter = 1;
+									nPGNIndex = 0;
+									nDataDisplayCounter = 1;
+									bNewPGN = true;
+									nReceivedMessagesCounter ++;
+								}
+								else
+								{
+									for (int i = 0; i < nDataDisplayCounter; i ++)
+									{
+										// check, if the currently received PGN is already in the list and increase counter
+										if(lPGN == pDataDisplay[i].lPGN)
+										{
+											pDataDisplay[i].lCounter ++;
+
+											// memorize the index for later usage
+											nPGNIndex = i;
+
+											bNewPGN = true;
+											break;
+										}
+									}
+									
+									if(bNewPGN == false)
+									{
+										// since no PGN was found until now, generate a new entry in the display data list
+										pDataDisplay[nDataDisplayCounter].lPGN = lPGN;
+										pDataDisplay[nDataDisplayCounter].lCounter = 1;
+
+										// memorize the index for later usage
+										nPGNIndex = nDataDisplayCounter;
+
+										nDataDisplayCounter++;
+
+										bNewPGN = true;
+										nReceivedMessagesCounter ++;
+									}
+								}
+
+								// if > than could be displayed, delete complete display and set data pointer to 0
+								if(nReceivedMessagesCounter >= MAXGRIDROWS)
+								{
+									c1FlexGridReceive.Rows = c1FlexGridReceive.Height / 19;
+									for(int o = 1; o < c1FlexGridReceive.Rows; o++)
+									{
+										for(int p = 0; p < VIEWCOLCOUNT_Receive; p++)
+										{
+											// NOTE: speed improvement able when clearing only those items, which contains data
+											c1FlexGridReceive.set_TextMatrix(o, p, "");
+										}
+									}	
+								
+									c1FlexGridReceive.Row = 1;
+									nReceivedMessagesCounter = 1;
+								}
+
+								// if data pointer is greater than rows, add rows in "steps" instead of adding one by one
+								// >> this adding process "slows down" data reception!!
+								if(nReceivedMessagesCounter >= c1FlexGridReceive.Rows)
+								{
+									// increase number of rows in the display by stepsize
+									c1FlexGridReceive.Rows = c1FlexGridReceive.Rows + 500; 
+								}
+
+								// If the received message was generated in the gateway or from outside
+								if(bTransmitMessage == true)
+								{
+									c1FlexGridReceive.set_TextMatrix(nPGNIndex + 1, 2, " x");
+								}
+								else
+								{
+									c1FlexGridReceive.set_TextMatrix(nPGNIndex + 1, 2, "     x");
+								}
+
+								// write the counter into the first column
+								c1FlexGridReceive.set_TextMatrix(nPGNIndex + 1, 0, pDataDisplay[nPGNIndex].lCounter.ToString());
+
+								// place the PGN into the display
+								string sArrangedFieldEntry = "";
+								string sTotalOutputString = "";
+
+								if (SessionFile.nDisplayPGN == 0)
+								{
+									sArrangedFieldEntry = lPGN.ToString();
+								}
+								else
+								{
+									sArrangedFieldEntry = String.Format("{0:X}", lPGN);
+
+									while (sArrangedFieldEntry.Length < 4)
+									{
+										sArrangedFieldEntry = "0" + sArrangedFieldEntry;
+									}
+
+									sArrangedFieldEntry = sArrangedFieldEntry + "h";
+								}
+
+								while (sArrangedFieldEntry.Length < 6)
+								{
+									sArrangedFieldEntry = " " + sArrangedFieldEntry;
+								}
+
+								// put the PGN into the output string
+								sTotalOutputString = sTotalOutputString + sArrangedFieldEntry;
+
+								// place source address in the display
+								if(SessionFile.nDisplaySA == 0)
+								{
+									sArrangedFieldEntry = nSA.ToString();
+								}
+								else
+								{
+									sArrangedFieldEntry = String.Format("{0:X}", nSA);
+									while (sArrangedFieldEntry.Length < 2)
+									{
+										sArrangedFieldEntry = "0" + sArrangedFieldEntry;
+									}
+
+									sArrangedFieldEntry = sArrangedFieldEntry + "h";
+								}
+
+								while (sArrangedFieldEntry.Length < 5)
+								{
+									sArrangedFieldEntry = " " + sArrangedFieldEntry;
+								}
+
+								// put the SA into the output string
+								sTotalOutputString = sTotalOutputString + sArrangedFieldEntry;
+
+								// place destination address in the display
+								if (SessionFile.nDisplayDA == 0)
+								{
+									sArrangedFieldEntry = nDA.ToString();
+								}
+								else
+								{
+									sArrangedFieldEntry = String.Format("{0:X}", nDA);
+									while (sArrangedFieldEntry.Length < 2)
+									{
+										sArrangedFieldEntry = "0" + sArrangedFieldEntry;
+									}
+									sArrangedFieldEntry = sArrangedFieldEntry + "h";
+								}
+
+								while (sArrangedFieldEntry.Length < 5)
+								{
+									sArrangedFieldEntry = " " + sArrangedFieldEntry;
+								}
+
+								// put the DA in the field
+								sTotalOutputString = sTotalOutputString + sArrangedFieldEntry;
+
+								// next puts the priority and data length into the output string
+								sArrangedFieldEntry = nPrio.ToString();
+
+								while (sArrangedFieldEntry.Length < 3)
+								{
+									sArrangedFieldEntry = " " + sArrangedFieldEntry;
+								}
+
+								sTotalOutputString = sTotalOutputString + sArrangedFieldEntry;
+								sArrangedFieldEntry = nLength.ToString();
+
+								while (sArrangedFieldEntry.Length < 3)
+								{
+									sArrangedFieldEntry = " " + sArrangedFieldEntry;
+								}
+
+								sTotalOutputString = sTotalOutputString + sArrangedFieldEntry;
+
+								//finally put complete output string into display
+								c1FlexGridReceive.set_TextMatrix(nPGNIndex + 1, 4, sTotalOutputString);
+
+								// next output the data portion
+								string sData1 = "";
+								string sData2 = "";
+
+								for (int k = 0; k < nLength; k++)
+								{
+									if (SessionFile.nDisplayData == 0)
+									{
+										sData1 = sData1 + pData[k].ToString() + " ";
+									} 
+										else
+									{
+										sData2 = String.Format("{0:X}", pData[k]);
+										if(sData2.Length == 1)
+										{
+											sData2 = "0" + sData2;
+										}
+										sData1 = sData1 + sData2 + "h ";
+									}
+								}
+
+								// put the data into the output string
+								c1FlexGridReceive.set_TextMatrix(nPGNIndex + 1, 9, sData1);
+
+								// now generate the description string
+								sData1 = CreatePGNSDescription(lPGN, pData);
+
+								// put the description string into the output string
+								c1FlexGridReceive.set_TextMatrix(nPGNIndex + 1, VIEWCOL_Receive_Descr, sData1);
+
+								if(chkAutoScrolling.Checked == true)
+								{
+									c1FlexGridReceive.Row = nDataDisplayCounter;
+								}
+							}
+						}
+						#endregion
+					}
+				break;
+
+					case (10) :
+					{
+						string sTemp = "";
+						bool bHaltRX = true;
+
+						// Status will continue to be given after sucessful claim
+						switch(pData[0])
+						{
+							case (1) :
+								sTemp = "Address Claim in Progress.";
+								break;
+
+							case (2) :
+								sTemp = "Address Claim Successful. SA = " + pData[1].ToString();
+								break;
+
+							case (3) :
+								sTemp = "Address Claim Failed.";
+								bHaltRX = false;
+								break;
+
+							case (4) :
+								sTemp = "Listen-Only Mode.";
+								break;
+
+						}
+
+						// update gateway log
+						UpdateGatewayLog("REPSTATUS - " + sTemp);
+						
+						// bHaltRX also stays true for pData[0] values not listed above, so
+						// pData[1] is taken as the address in that case as well.
+						if (bHaltRX) 
+						{
+							nJ1939NegotiatedAddress = pData[1];
+							lblClaimedAddr.Text = pData[1].ToString();
+							btnClaimAddr.Enabled = false;
+                            // 0 to 253 are usable addresses. 254 and 255 leave transmit and scan
+                            // disabled.
+                            if (nJ1939NegotiatedAddress >= 0 && nJ1939NegotiatedAddress <= 253)
+							{
+								TabEnableTransmit(true, true, true, false);
+								lblTxECUAddress.Text = nJ1939NegotiatedAddress.ToString();
+								lblTxECUAddress.ForeColor = Color.Black;
+								LoadAllPeriodicMessages(false);
+								btnScanNetwork.Enabled = true;
+								listViewScanNetwork.Enabled = true;
+								lblScanStatus.Text = nJ1939NegotiatedAddress.ToString();
+								lblScanStatus.ForeColor = Color.Black;
+							}
+						}
+						else 
+						{
+							MessageBox.Show("Address Claim Failed!" + "\n\r\n\r" + "Please check the following:" + "\n\r" + "- Proper Wiring" + "\n\r" + "- Termination Resistor" + "\n\r" + "- Baud rates must be consistent between all nodes, 250k or 500k."
+								, "Warning", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+							// Address claim error, allow to view traffic only
+							rbListenOnly.Checked = true;
+						}
+
+					}
+					break;
+
+					case (3) :
+					{
+						// check for device connected
+						if (lblHeartbeat.Text == "/")
+						{
+							lblHeartbeat.Text = "\\";
+							lblHeartbeat.BackColor = Color.Red;
+						}
+						else
+						{
+							lblHeartbeat.Text = "/";
+							lblHeartbeat.BackColor = Color.DarkOrange;
+						}
+
+						if (chkHeartbeat.Checked == true)
+						{
+							UpdateGatewayLog("HEART");
+						}
+						
+						// The hardware and software versions are read only from the first
+						// heartbeat. Bytes 6 and 7 update on every heartbeat.
+						if(bGatewayVersionUpdated == false)
+						{
+							string sTemp = pData[0].ToString();
+							string sTemp2 = pData[1].ToString();
+							if(sTemp2.Length == 1)
+							{
+								sTemp2 = "0" + sTemp2;
+							}
+
+							string sTemp3 = pData[2].ToString();
+							if(sTemp3.Length == 1)
+							{
+								sTemp3 = "0" + sTemp3;
+							}
+	
+							lblHWVersion.Text = sTemp + "." + sTemp2 + "." + sTemp3;
+
+							sTemp = pData[3].ToString();
+							sTemp2 = pData[4].ToString();
+
+							if(sTemp2.Length == 1)
+							{
+								sTemp2 = "0" + sTemp2;
+							}
+
+							sTemp3 = pData[5].ToString();
+							if(sTemp3.Length == 1)
+							{
+								sTemp3 = "0" + sTemp3;
+							}
+	
+							lblSWVersion.Text = sTemp + "." + sTemp2 + "." + sTemp3;
+
+							bGatewayVersionUpdated = true;
+						}
+
+						lblChecksumErrors.Text = pData[6].ToString();
+						lblStuffByteErrors.Text = pData[7].ToString();
+	
+					}
+					break;
+
+					case (4) :
+					{
+						// update log
+						UpdateGatewayLog("ADDFILTER - ACK");
+					}
+					break;
+
+					case (5) :
+					{
+						// update log
+						UpdateGatewayLog("DELFILTER - ACK");
+					}
+					break;
+
+					case (6) :
+					{
+						// update log
+						UpdateGatewayLog("TXDATA - ACK");
+					}
+					break;
+
+					case (7) :
+					{
+						// update log
+						UpdateGatewayLog("RESET - ACK");
+					}
+					break;
+
+					case (8) :
+					{
+						// update log
+						UpdateGatewayLog("SETPARAM - ACK");
+					}
+					break;
+
+					case (9) :
+					{
+						// update log
+						UpdateGatewayLog("SETPARAM1 - ACK");
+					}
+					break;
+
+					case (11) :
+					{
+						// update log
+						UpdateGatewayLog("SETMSGMODE - ACK");
+					}
+					break;
+
+					case (12) :
+					{
+						// update log
+						UpdateGatewayLog("TXDATA LOOPBACK - ACK");
+					}
+					break;
+
+					case (17) :
+					{
+						// update log
+						UpdateGatewayLog("TXDATAP LOOPBACK - ACK");
+					}
+					break;
+
+					case (18) :
+					{
+						// update log
+						UpdateGatewayLog("TXDATAPL LOOPBACK - ACK");
+					}
+					break;
+
+					case (14) :
+					{
+						// update log
+						UpdateGatewayLog("SETACK - ACK");
+					}
+					break;
+
+					case (15) :
+					{
+						// update log
+						UpdateGatewayLog("SETHEART - ACK");
+					}
+					break;
+
+					case (16) :
+					{
+						// update log
+						UpdateGatewayLog("FLASH - ACK");
+					}
+					break;
+
+					case (19) :
+					{
+						// update log
+						string sTemp = "GETRTC: 20";
+						// The year byte is the last two digits of the year and gets the "20"
+						// prefix in front of it.
+						sTemp = sTemp + pData[0].ToString() + "-";
+						sTemp = sTemp + FormatTo2Digits(pData[1]) + "-";
+						sTemp = sTemp + FormatTo2Digits(pData[2]) + " ";
+						sTemp = sTemp + FormatTo2Digits(pData[3]) + ":";
+						sTemp = sTemp + FormatTo2Digits(pData[4]) + ":";
+						sTemp = sTemp + FormatTo2Digits(pData[5]);
+
+						UpdateGatewayLog(sTemp);
+					}
+					break;
+				}
+			}//end while (continous read)
+
+			TimerControl();
+		}
+
+		private string FormatTo2Digits(byte nIn)
+		{
+			string sOut = "";
+			
+			// VIEWCOL_Receive_Descr is the threshold here. Values below it get a leading zero.
+			if(nIn >= VIEWCOL_Receive_Descr)
+			{
+				sOut = nIn.ToString();
+			}
+			else
+			{
+				sOut = "0" + nIn.ToString();
+			}
+
+			return sOut;
+		}
+
+		public string CreatePGNSDescription(long lPGN, byte[] nData)
+		{
+			string sDescription = "";
+			bool bFound = false;
+
+			// Loop through the filter buffer to see is PGN is found
+			for (int i = 0; i < nFilterEntries; i ++)
+			{
+				if (pFilterPGNs[i].lPGN == lPGN)
+				{
+					sDescription = pFilterPGNs[i].sDescription;
+					bFound = true;
+					break;
+				}
+			}
+
+			// if PGN was not found in filter buffer, search in the transmit buffer
+			if (bFound == false)
+			{
+				// Loop through the transmit buffer to see is PGN is found
+				for (int i = 0; i < nTransmitEntries; i ++)
+				{
+					if (pTransmitPGNs[i].lPGN == lPGN)
+					{
+						sDescription = pTransmitPGNs[i].sDescription;
+						bFound = true;
+						break;
+					}
+				}
+			}
+
+			if (bFound == false)
+			{
+				// Built-in decoding indexes nData directly; the position case reads all 8 bytes,
+				// and the other cases read up to byte 5.
+				sDescription = "";
+
+				// Check if PGN is one of the predefined
+				switch(lPGN)
+				{
+					case (PGNRequest) :
+					{
+						// note: this is the RQST-PGN
+						long lRequestPGN = nData[0] + ((long)nData[1] << 8) + ((long)nData[2] << 16);
+						sDescription = "Requesting PGN " + lRequestPGN.ToString();
+
+					} break;
+
+					case (PGN_TimeAndDate) :
+					{
+						sDescription = "Time & Date: ";
+
+						// Year byte 5
+						int nTD = 1985 + nData[5];
+						sDescription = sDescription + nTD.ToString() + "-";
+
+						// Month = byte 3 
+						string sTD = nData[3].ToString();
+						if (sTD.Length == 1)
+						{
+							sTD = "0" + sTD;
+						}
+						sDescription = sDescription + sTD + "-";
+
+						// day = byte 4
+						nTD = (nData[4] / 4) + 1;
+						sTD = nTD.ToString();
+						if (sTD.Length == 1)
+						{
+							sTD = "0" + sTD;
+						}
+						sDescription = sDescription + sTD + " ";
+
+
+						// hh:mm:ss.ss (local) byte 2 - 0
+						sTD = nData[2].ToString();
+						if (sTD.Length == 1)
+						{
+							sTD = "0" + sTD;
+						}
+						sDescription = sDescription + sTD + ":";
+
+						sTD = nData[1].ToString();
+						if (sTD.Length == 1)
+						{
+							sTD = "0" + sTD;
+						}
+						sDescription = sDescription + sTD + ".";
+
+						// Seconds are kept in quarter-second steps, so raw 100 gives 25.
+						nTD = (nData[0] / 4);
+						sTD = nTD.ToString();
+						if (sTD.Length == 1)
+						{
+							sTD = "0" + sTD;
+						}
+						sDescription = sDescription + sTD + " (GMT)";
+					} break;
+
+					case (PGN_VehicleSpeedDirection) :
+					{
+						sDescription = "Compass Bearing: ";
+						// The heading is a 16-bit little-endian value in units of 1/128 degree.
+						// Example: 0x2D00 = 11520 gives 90 deg.
+						int n = nData[0] + (nData[1] << 8);
+
+
+
+                        // resolution heading = 1/128 deg; range = 0-360
+                        if (n == 0)
+                        {
+                            sDescription += "0";
+                        }
+                        else
+                        {
+                            // The "###.##" format prints nothing before the point for values below
+                            // 1, so the zero case is handled separately above.
+                            double d = (double)n / 128.0;
+                            sDescription += Convert.ToString(d.ToString("###.##"));
+                        }
+
+                        sDescription += " deg. - Vehicle Speed: ";
+
+                        // resolution vehicle speed = 1/256 km/h; range 0 to 250.996 km/h
+                        int m = nData[2] + (nData[3] << 8);
+
+                        if (m == 0)
+                        {
+                            sDescription += "0";
+                        }
+                        else
+                        {
+                            double d = (double)m / 256.0;
+                            string sTemp = Convert.ToString(d.ToString("###.##"));
+
+                            // Short results such as ".5" or "1.5" get a leading zero, so 0.5 km/h
+                            // shows as "0.5".
+                            if (sTemp.Length <= 3)
+                            {
+                                sTemp = "0" + sTemp;
+                            }
+
+                            sDescription += sTemp;
+                        }
+
+                        sDescription += " km/h";
+                    } break;
+
+					case (PGN_VehiclePosition): 
+					{
+						if (sDescription.Length == 0)
+						{
+							sDescription = "Vehicle Position: ";
+						}
+
+						sDescription = sDescription + " ";
+
+						// Latitude: Data 0 - 3
+						double d = (long)(nData[0] + (((ulong)nData[1]) << 8) + (((ulong)nData[2]) << 16) + (((ulong)nData[3]) << 24)) / 10000000.0;
+						d = d - 210.0;
+						string sTemp = Convert.ToString(d.ToString("##.#######"));
+
+						if (d < 0.0)
+						{
+							sTemp = sTemp + "(S)";
+						}
+						else
+						{
+							sTemp = sTemp + "(N)";
+						}				
+						
+						// Longitude: Data 4 - 7
+						double d2 = (long)(nData[4] + (((ulong)nData[5]) << 8) + (((ulong)nData[6]) << 16) + (((ulong)nData[7]) << 24)) / 10000000.0;
+						d2 = d2 - 210.0;
+						string sTemp2 = Convert.ToString(d2.ToString("##.#######"));
+
+						if (d2 < 0.0)
+						{
+							sTemp2 = sTemp2 + "(W)";
+						}
+						else
+						{
+							sTemp2 = sTemp2 + "(E)";
+						}	
+
+						// Offsets beyond +/-90 latitude or +/-180 longitude are shown as invalid
+						// instead of as a position.
+						if ((Math.Abs(d) > 90.0) || (Math.Abs(d2) > 180.0))
+						{
+							// display not valid reading
+							sDescription = sDescription + "Reading Not Valid.";
+						}
+						else
+						{
+							// attach lat and lon to description
+							sDescription = sDescription + sTemp + " " + sTemp2;
+						}
+
+					} break;
+				}
+			}
+
+			return sDescription;
+		}
+	}
+}
