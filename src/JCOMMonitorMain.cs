@@ -75,6 +75,22 @@ namespace jCOM1939MonitorPro
 			public bool					bDisplay;
 		}
 
+		public const int				VIEWCOL_Receive_Descr		= 10;						/*	receive grid: description column	*/
+		public const int				VIEWCOLCOUNT_Receive		= 11;						/*	receive grid: number of columns		*/
+		public const int				MAXGRIDROWS					= 10000;					/*	receive grid: rows before it starts again	*/
+		public const int				SCAN_TIMEOUT				= 30;						/*	network scan: ticks of timerLoop	*/
+		public const long				PGNRequest					= 59904;
+		public const long				PGNAddressClaimed			= 60928;
+		public const long				PGN_TimeAndDate				= 65254;
+		public const long				PGN_VehicleSpeedDirection	= 65256;
+		public const long				PGN_VehiclePosition			= 65267;
+
+		public static int				nJ1939NegotiatedAddress		= 0xFE;						/*	0xFE until an address is claimed	*/
+		public static Timer			TimerScanNetwork;
+		public static bool			bRecSessionOn				= false;
+		public static bool			bRecordingView				= false;					/*	true: PGN Trace, false: PGN View	*/
+		public static int				nRecordings					= 0;
+
 		public static bool			bByteBitDataTabs			= true;
 		public static int				SerialBaudrate				= 115200;					/*	default baudrate!	*/
 		public static bool			bFormActivated				= false;

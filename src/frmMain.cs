@@ -10,6 +10,204 @@ namespace jCOM1939MonitorPro
 {								 
 	public partial class frmMain : System.Windows.Forms.Form
 	{
+		public frmMain()
+		{
+			InitializeComponent();
+		}
+
+		private void frmMain_Load(object sender, System.EventArgs e)
+		{
+			// read the ini file beside the program and show its values
+			SessionFile.bFctReadIniFile(sIniFileName());
+			cboCOMPort.Text = COMPort.sLastUsedPort;
+			cboSettingsDataView1.SelectedIndex = SessionFile.nDisplayPGN;
+			cboSettingsDataView2.SelectedIndex = SessionFile.nDisplaySA;
+			cboSettingsDataView3.SelectedIndex = SessionFile.nDisplayDA;
+			cboSettingsDataView4.SelectedIndex = SessionFile.nDisplayData;
+
+			// fill every tab from the tables
+			RefreshAllTabs();
+
+			// the snapshot for the unsaved-changes prompt
+			SessionFile.SubCopyAppSettings();
+
+			this.Text = this.Text + " " + sVersion;
+			btnStart.Enabled = true;
+			bFormLoading = false;
+		}
+
+		private void frmMain_Activated(object sender, System.EventArgs e)
+		{
+			if (bFormActivated == false)
+			{
+				// the size at the first start is the smallest size allowed
+				bFormActivated = true;
+				nMinWidth = this.Width;
+				nMinHeight = this.Height;
+				nFormWidth = this.Width;
+				nFormHeight = this.Height;
+				this.MinimumSize = new Size(nMinWidth, nMinHeight);
+			}
+		}
+
+		private void frmMain_ResizeEnd(object sender, System.EventArgs e)
+		{
+			if (bDoNotResize == false)
+			{
+				// the receive list follows the form
+				c1FlexGridReceive.Width = c1FlexGridReceive.Width + this.Width - nFormWidth;
+				c1FlexGridReceive.Height = c1FlexGridReceive.Height + this.Height - nFormHeight;
+				nFormWidth = this.Width;
+				nFormHeight = this.Height;
+			}
+		}
+
+		private void frmMain_FormClosing(object sender, FormClosingEventArgs e)
+		{
+			if (SessionFile.bFctCompareAppSettings() == true)
+			{
+				DialogResult dResult = MessageBox.Show("The settings have been changed." + "\n\r" + "Do you want to save them?", "jCOM1939 Monitor", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
+
+				if (dResult == DialogResult.Cancel)
+				{
+					e.Cancel = true;
+					return;
+				}
+				else if (dResult == DialogResult.Yes)
+				{
+					saveToolStripMenuItem_Click(sender, e);
+				}
+			}
+
+			SessionFile.bFctWriteIniFile(sIniFileName());
+
+			// stop the link
+			if (btnStop.Enabled == true)
+			{
+				btnStop_Click(sender, e);
+			}
+		}
+
+		private string sIniFileName()
+		{
+			// the ini file lies beside the program and is named after it
+			return System.IO.Path.ChangeExtension(Application.ExecutablePath, ".ini");
+		}
+
+		public void RefreshAllTabs()
+		{
+			// ECU setup
+			txtPreferredAddr.Text = lPreferredAddress.ToString();
+			txtAddrLow.Text = lAddrLow.ToString();
+			txtAddrHigh.Text = lAddrHigh.ToString();
+			txtIdentityNumber.Text = lIdentityNumber.ToString();
+			txtManufacturerCode.Text = lManufacturerCode.ToString();
+			txtFunctionInstance.Text = lFunctionInstance.ToString();
+			txtECUInstance.Text = lECUInstance.ToString();
+			txtFunction.Text = lFunction.ToString();
+			txtVehicleSystem.Text = lVehicleSystem.ToString();
+			txtVehicleInstance.Text = lVehicleSystemInstance.ToString();
+			txtIndustryGroup.Text = lIndustryGroup.ToString();
+			txtArbitraryAddressCapable.Text = lArbitraryAddressCapable.ToString();
+			UpdateNAMELabel();
+			cboCANBaudRate.SelectedIndex = (int)lCANBaudrateIndex;
+
+			// filter and transmit lists
+			RefreshFilterList();
+			RefreshTransmitList(-1);
+		}
+
+		public byte[] GetNAME()
+		{
+			// The inverse of GetNAMERowString: the 64-bit NAME, least significant byte first.
+			byte[] pNAME = new byte[8];
+
+			pNAME[0] = (byte)(lIdentityNumber & 0xFF);
+			pNAME[1] = (byte)((lIdentityNumber >> 8) & 0xFF);
+			pNAME[2] = (byte)(((lIdentityNumber >> 16) & 0x1F) + ((lManufacturerCode & 0x07) << 5));
+			pNAME[3] = (byte)((lManufacturerCode >> 3) & 0xFF);
+			pNAME[4] = (byte)((lECUInstance & 0x07) + ((lFunctionInstance & 0x1F) << 3));
+			pNAME[5] = (byte)(lFunction & 0xFF);
+			pNAME[6] = (byte)((lVehicleSystem & 0x7F) << 1);
+			pNAME[7] = (byte)((lVehicleSystemInstance & 0x0F) + ((lIndustryGroup & 0x07) << 4) + ((lArbitraryAddressCapable & 0x01) << 7));
+
+			return pNAME;
+		}
+
+		public void UpdateNAMELabel()
+		{
+			// NAME as 0x and 16 hex digits, most significant byte first, as the scan list shows it
+			byte[] pNAME = GetNAME();
+			string s = "0x";
+
+			for (int n = 7; n >= 0; n--)
+			{
+				s += pNAME[n].ToString("X2");
+			}
+
+			lblNAME.Text = s;
+		}
+
+		public void RefreshFilterList()
+		{
+			listViewFilter.Items.Clear();
+
+			for (int i = 0; i < nFilterEntries; i++)
+			{
+				ListViewItem lItem = new ListViewItem(new string[] { pFilterPGNs[i].lPGN.ToString(), pFilterPGNs[i].sDescription });
+				lItem.Tag = i;
+				listViewFilter.Items.Add(lItem);
+			}
+		}
+
+		public void RefreshTransmitList(int nSelectRow)
+		{
+			listViewTransmit.Items.Clear();
+
+			// the entries are listed in nRow order, that is by PGN
+			for (int nRow = 0; nRow < nTransmitEntries; nRow++)
+			{
+				for (int n = 0; n < nTransmitEntries; n++)
+				{
+					if (pTransmitPGNs[n].nRow == nRow)
+					{
+						string sData = "";
+						for (int k = 0; k < pTransmitPGNs[n].nDataLen; k++)
+						{
+							if (SessionFile.nDisplayData == 0)
+							{
+								sData += pTransmitPGNs[n].pData[k].ToString() + " ";
+							}
+							else
+							{
+								sData += pTransmitPGNs[n].pData[k].ToString("X2") + "h ";
+							}
+						}
+
+						string sInterval = pTransmitPGNs[n].nInterval.ToString();
+						if (pTransmitPGNs[n].nInterval == 0)
+						{
+							sInterval = "Manually";
+						}
+						else if (pTransmitPGNs[n].nInterval < 0)
+						{
+							sInterval = "On Request";
+						}
+
+						ListViewItem lItem = new ListViewItem(new string[] { pTransmitPGNs[n].lPGN.ToString(), pTransmitPGNs[n].cDestAddr.ToString(), pTransmitPGNs[n].cPriority.ToString(), pTransmitPGNs[n].nDataLen.ToString(), sData.Trim(), sInterval, pTransmitPGNs[n].bDisplay ? "Yes" : "No", pTransmitPGNs[n].sDescription });
+						lItem.Tag = n;
+						listViewTransmit.Items.Add(lItem);
+
+						if (nRow == nSelectRow)
+						{
+							lItem.Selected = true;
+						}
+						break;
+					}
+				}
+			}
+		}
+
 		public bool SaveTransmitData(long lPGN, byte cDestAddr, byte cPriority, int nInterval, byte[] pData, int nDataLen, string sDescription, bool bDisplay, ref int nRow)
 		{
 			bool bRetVal = false;
@@ -429,8 +627,7 @@ namespace jCOM1939MonitorPro
 			nNumberOfGatewayRows = 100;
 
 			c1FlexGridGatewayLog.Rows = nNumberOfGatewayRows;
-			// Rows are cleared only up to nNumberOfGatewayRows-2, so the last row keeps its text.
-			for (int i = 0; i < nNumberOfGatewayRows-1; i++)
+			for (int i = 0; i < nNumberOfGatewayRows; i++)
 				c1FlexGridGatewayLog.set_TextMatrix(i, 0, "");
 
 			c1FlexGridGatewayLog.Row = 0;
@@ -461,6 +658,110 @@ namespace jCOM1939MonitorPro
 		private void btnHeartbeat_Click(object sender, System.EventArgs e)
 		{
 			jCOM1939.SH_J1939(Convert.ToInt32(txtHeartbeat.Text));
+		}
+
+		private void txtHeartbeat_Leave(object sender, System.EventArgs e)
+		{
+			int nInterval = -1;
+
+			// the heartbeat interval is 0..65535 ms
+			if ((int.TryParse(txtHeartbeat.Text, out nInterval) == false) || (nInterval < 0) || (nInterval > 65535))
+			{
+				MessageBox.Show("The heartbeat interval must be 0..65535 ms.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+				// back to the gateway's heartbeat after a reset
+				txtHeartbeat.Text = "1000";
+			}
+		}
+
+		private void UpdateGatewayLog(string sText)
+		{
+			// when the log is full, it grows by 100 rows
+			if (nGatewayLogCounter >= nNumberOfGatewayRows)
+			{
+				nNumberOfGatewayRows += 100;
+				c1FlexGridGatewayLog.Rows = nNumberOfGatewayRows;
+			}
+
+			c1FlexGridGatewayLog.set_TextMatrix(nGatewayLogCounter, 0, sText);
+
+			// the newest row in view
+			c1FlexGridGatewayLog.Row = nGatewayLogCounter;
+			nGatewayLogCounter++;
+		}
+
+		private void cboCOMPort_DropDown(object sender, System.EventArgs e)
+		{
+			// list the serial ports of this machine; a name can also be typed
+			cboCOMPort.Items.Clear();
+			cboCOMPort.Items.AddRange(SerialPort.GetPortNames());
+		}
+
+		private void btnStart_Click(object sender, System.EventArgs e)
+		{
+			if (COMPort.bFctOpen(cboCOMPort.Text.Trim()) == false)
+			{
+				MessageBox.Show("The port " + cboCOMPort.Text + " could not be opened.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+				return;
+			}
+
+			// the versions are read again from the first heartbeat
+			bGatewayVersionUpdated = false;
+			btnGatewayReset_Click(sender, e);
+			timerLoop.Enabled = true;
+			EnableConnected(true);
+		}
+
+		private void btnStop_Click(object sender, System.EventArgs e)
+		{
+			// take back the periodic messages, then stop the link
+			LoadAllPeriodicMessages(true);
+			rbListenOnly.Checked = true;
+			timerLoop.Enabled = false;
+			COMPort.Close();
+
+			// no address without a link
+			nJ1939NegotiatedAddress = 0xFE;
+			lblClaimedAddr.Text = "";
+			TabEnableTransmit(false, false, false, false);
+			lblTxECUAddress.Text = "Not Available.";
+			lblTxECUAddress.ForeColor = Color.Red;
+			btnScanNetwork.Enabled = false;
+			lblScanStatus.Text = "Not Available.";
+			lblScanStatus.ForeColor = Color.Red;
+			EnableConnected(false);
+		}
+
+		private void EnableConnected(bool bConnected)
+		{
+			// what a live link allows
+			btnStart.Enabled = !bConnected;
+			cboCOMPort.Enabled = !bConnected;
+			btnStop.Enabled = bConnected;
+			cboCANBaudRate.Enabled = bConnected;
+			rbListenOnly.Enabled = bConnected;
+			rbFullNetworkComm.Enabled = bConnected;
+			rbFilterPassAll.Enabled = bConnected;
+			rbFilterTable.Enabled = bConnected;
+			btnFilterSave.Enabled = bConnected;
+			btnRequestStatus.Enabled = bConnected;
+			btnHeartbeat.Enabled = bConnected;
+			chkACKEnable.Enabled = bConnected;
+			txtHeartbeat.Enabled = bConnected;
+			btnRecRecord.Enabled = bConnected;
+		}
+
+		private void cboCANBaudRate_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			if (bFormLoading == false)
+			{
+				lCANBaudrateIndex = cboCANBaudRate.SelectedIndex;
+
+				// reset the gateway at the new rate
+				if (COMPort.IsOpen)
+				{
+					btnGatewayReset_Click(sender, e);
+				}
+			}
 		}
 
 	
