@@ -6,16 +6,7 @@ namespace jCOM1939MonitorPro
 {
 	public partial class frmMain
 	{
-		private void btnClaimAddr_Click(object sender, EventArgs e)
-		{
-		}
 		private void btnNAMEDefault_Click(object sender, EventArgs e)
-		{
-		}
-		private void rbFullNetworkComm_CheckedChanged(object sender, EventArgs e)
-		{
-		}
-		private void rbListenOnly_CheckedChanged(object sender, EventArgs e)
 		{
 		}
 		private void txtAddrHigh_Leave(object sender, EventArgs e)

@@ -595,6 +595,41 @@ namespace jCOM1939MonitorPro
 			return s;
 		}
 
+		private void rbFullNetworkComm_CheckedChanged(object sender, System.EventArgs e)
+		{
+			if (rbFullNetworkComm.Checked == true)
+			{
+				// ECU simulation: the NAME and the addresses can be set and claimed
+				EnableECUSetup(true);
+			}
+		}
+
+		private void rbListenOnly_CheckedChanged(object sender, System.EventArgs e)
+		{
+			if (rbListenOnly.Checked == true)
+			{
+				// monitoring only: the gateway listens and holds no address
+				jCOM1939.SP_J1939(0, (int)lPreferredAddress, (int)lAddrLow, (int)lAddrHigh, GetNAME());
+				EnableECUSetup(false);
+			}
+		}
+
+		private void EnableECUSetup(bool bEnable)
+		{
+			grpECUAddress.Enabled = bEnable;
+			grpSAESettings.Enabled = bEnable;
+			grpManuSettings.Enabled = bEnable;
+			btnNAMEDefault.Enabled = bEnable;
+			btnClaimAddr.Enabled = bEnable;
+		}
+
+		private void btnClaimAddr_Click(object sender, System.EventArgs e)
+		{
+			// SETPARAM mode 1: the gateway claims the preferred address, else a free one in the range;
+			// its status answer is handled in timerLoop_Tick
+			jCOM1939.SP_J1939(1, (int)lPreferredAddress, (int)lAddrLow, (int)lAddrHigh, GetNAME());
+		}
+
 		private void btnGatewayReset_Click(object sender, System.EventArgs e)
 		{
 			bGatewayResetAtProgramStart = true;
