@@ -1608,6 +1608,525 @@ namespace jCOM1939MonitorPro
 			return sOut;
 		}
 
+		#region Byte Data and Bit Data
+
+		// true while BitDataChanged sets the check boxes from the entry, so they are not sent back
+		private bool bBitDataShowing = false;
+
+		private void tabControl_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			// the PGN boxes of the Byte Data and Bit Data tabs list the transmit table
+			string[] sPGNs = new string[nTransmitEntries];
+
+			for (int n = 0; n < nTransmitEntries; n++)
+			{
+				sPGNs[n] = pTransmitPGNs[n].lPGN.ToString();
+			}
+
+			for (int nGroup = 1; nGroup <= 4; nGroup++)
+			{
+				FillBox((ComboBox)GroupControl("cboPGN", nGroup), sPGNs);
+				FillBox((ComboBox)GroupControl("cboPGNBit", nGroup), sPGNs);
+				ByteDataChanged(nGroup, 0);
+				BitDataChanged(nGroup, false);
+			}
+		}
+
+		private void FillBox(ComboBox cboBox, string[] sItems)
+		{
+			// the items anew; the one chosen stays chosen while it is among them
+			string sChosen = Convert.ToString(cboBox.SelectedItem);
+
+			cboBox.Items.Clear();
+			cboBox.Text = "";
+			cboBox.Items.AddRange(sItems);
+			cboBox.SelectedIndex = cboBox.Items.IndexOf(sChosen);
+		}
+
+		private Control GroupControl(string sName, int nGroup)
+		{
+			// a control of the group nGroup (1..4), e.g. "trackBar" and 2 give trackBar2
+			return tabControl.Controls.Find(sName + nGroup.ToString(), true)[0];
+		}
+
+		private int SelectedTransmitIndex(ComboBox cboPGN)
+		{
+			// the transmit entry of the PGN chosen in the box, -1 when none
+			for (int n = 0; n < nTransmitEntries; n++)
+			{
+				if (pTransmitPGNs[n].lPGN.ToString() == Convert.ToString(cboPGN.SelectedItem))
+				{
+					return n;
+				}
+			}
+
+			return -1;
+		}
+
+		private void ByteDataChanged(int nGroup, int nStep)
+		{
+			// nStep: 0 a PGN, 1 a start byte, 2 a length was chosen; 3 the slider moved, 4 a value was typed
+			ComboBox cboPGN = (ComboBox)GroupControl("cboPGN", nGroup);
+			ComboBox cboStartPosition = (ComboBox)GroupControl("cboStartPosition", nGroup);
+			ComboBox cboLength = (ComboBox)GroupControl("cboLength", nGroup);
+			TrackBar trackBar = (TrackBar)GroupControl("trackBar", nGroup);
+			TextBox txtPGNData = (TextBox)GroupControl("txtPGNData", nGroup);
+			int nIndex = SelectedTransmitIndex(cboPGN);
+			int nDataLen = (nIndex >= 0) ? pTransmitPGNs[nIndex].nDataLen : 0;
+
+			if (nStep == 0)
+			{
+				// the start byte: 1..DataLen
+				FillBox(cboStartPosition, Enumerable.Range(1, nDataLen).Select(n => n.ToString()).ToArray());
+			}
+
+			if (nStep <= 1)
+			{
+				// the length: 1..4 bytes that fit from the start byte
+				FillBox(cboLength, Enumerable.Range(1, (cboStartPosition.SelectedIndex < 0) ? 0 : Math.Min(4, nDataLen - cboStartPosition.SelectedIndex)).Select(n => n.ToString()).ToArray());
+			}
+
+			int nStartPos = cboStartPosition.SelectedIndex + 1;
+			int nLength = cboLength.SelectedIndex + 1;
+			bool bShow = (nLength > 0) && (nStartPos + nLength - 1 <= nDataLen);
+			// the largest value of that length
+			long lMax = (1L << (8 * nLength)) - 1;
+			long lValue = 0;
+
+			if (nStep == 3)
+			{
+				lValue = trackBar.Value;
+			}
+			else if ((nStep == 4) && ((long.TryParse(txtPGNData.Text, out lValue) == false) || (lValue < 0) || (lValue > lMax)))
+			{
+				MessageBox.Show("The value of " + nLength.ToString() + " byte(s) must be 0.." + lMax.ToString() + ".", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+				// the old value back
+				nStep = 2;
+			}
+
+			if ((nStep <= 2) || (bShow == false))
+			{
+				// a choice (or an edit of one that no longer fits the entry): the value the entry holds
+				// there, least significant byte first
+				lValue = 0;
+				if (bShow == true)
+				{
+					for (int k = 0; k < nLength; k++)
+					{
+						lValue += (long)pTransmitPGNs[nIndex].pData[nStartPos - 1 + k] << (8 * k);
+					}
+				}
+
+				// the slider stays within int
+				trackBar.Maximum = bShow ? (int)Math.Min(lMax, int.MaxValue) : 0;
+				trackBar.Enabled = bShow;
+				txtPGNData.Enabled = bShow;
+			}
+			else
+			{
+				// an edit, written into the entry and sent by timerSubmit_Tick
+				pPGNByteEdit[nGroup - 1].lPGN = pTransmitPGNs[nIndex].lPGN;
+				pPGNByteEdit[nGroup - 1].nStartPos = nStartPos;
+				pPGNByteEdit[nGroup - 1].nLength = nLength;
+				pPGNByteSubmit[nGroup - 1].lData = lValue;
+				pPGNByteSubmit[nGroup - 1].nPGNIndex = nIndex;
+				pPGNByteSubmit[nGroup - 1].nStartPos = nStartPos;
+				pPGNByteSubmit[nGroup - 1].nLength = nLength;
+				pPGNByteSubmit[nGroup - 1].bChanged = true;
+				timerSubmit.Enabled = true;
+			}
+
+			trackBar.Value = (int)Math.Min(lValue, int.MaxValue);
+			txtPGNData.Text = lValue.ToString();
+		}
+
+		private void BitDataChanged(int nGroup, bool bBoxChanged)
+		{
+			// bBoxChanged: a check box changed, else the PGN or the byte was chosen
+			if (bBitDataShowing == true)
+			{
+				return;
+			}
+
+			ComboBox cboPGNBit = (ComboBox)GroupControl("cboPGNBit", nGroup);
+			ComboBox cboPosBit = (ComboBox)GroupControl("cboPosBit", nGroup);
+			int nIndex = SelectedTransmitIndex(cboPGNBit);
+			int nStartPos = cboPosBit.SelectedIndex + 1;
+			bool bShow = (nIndex >= 0) && (nStartPos > 0) && (nStartPos <= pTransmitPGNs[nIndex].nDataLen);
+			byte nData = 0;
+
+			if ((bBoxChanged == false) && (bShow == true))
+			{
+				// the byte of the entry; chkBitn1 is bit 8 (0x80), chkBitn8 is bit 1 (0x01)
+				bBitDataShowing = true;
+				for (int k = 1; k <= 8; k++)
+				{
+					((CheckBox)GroupControl("chkBit" + nGroup.ToString(), k)).Checked = (pTransmitPGNs[nIndex].pData[nStartPos - 1] & (0x80 >> (k - 1))) != 0;
+				}
+				bBitDataShowing = false;
+			}
+
+			for (int k = 1; k <= 8; k++)
+			{
+				if (((CheckBox)GroupControl("chkBit" + nGroup.ToString(), k)).Checked == true)
+				{
+					nData |= (byte)(0x80 >> (k - 1));
+				}
+			}
+
+			GroupControl("lblBit", nGroup).Text = String.Format("0x{0:X2} / {0:D2}d", nData);
+
+			if ((bBoxChanged == true) && (bShow == true))
+			{
+				// an edit, written into the entry and sent by timerSubmit_Tick
+				pPGNBitEdit[nGroup - 1].lPGN = pTransmitPGNs[nIndex].lPGN;
+				pPGNBitEdit[nGroup - 1].nStartPos = nStartPos;
+				pPGNBitSubmit[nGroup - 1].nData = nData;
+				pPGNBitSubmit[nGroup - 1].nPGNIndex = nIndex;
+				pPGNBitSubmit[nGroup - 1].nStartPos = nStartPos;
+				pPGNBitSubmit[nGroup - 1].bChanged = true;
+				timerSubmit.Enabled = true;
+			}
+		}
+
+		private void timerSubmit_Tick(object sender, System.EventArgs e)
+		{
+			for (int n = 0; n < 4; n++)
+			{
+				if (pPGNByteSubmit[n].bChanged == true)
+				{
+					// the value into its bytes, least significant first
+					for (int k = 0; k < pPGNByteSubmit[n].nLength; k++)
+					{
+						pTransmitPGNs[pPGNByteSubmit[n].nPGNIndex].pData[pPGNByteSubmit[n].nStartPos - 1 + k] = (byte)(pPGNByteSubmit[n].lData >> (8 * k));
+					}
+					pPGNByteSubmit[n].bChanged = false;
+					ResendTransmitEntry(pPGNByteSubmit[n].nPGNIndex);
+				}
+
+				if (pPGNBitSubmit[n].bChanged == true)
+				{
+					pTransmitPGNs[pPGNBitSubmit[n].nPGNIndex].pData[pPGNBitSubmit[n].nStartPos - 1] = pPGNBitSubmit[n].nData;
+					pPGNBitSubmit[n].bChanged = false;
+					ResendTransmitEntry(pPGNBitSubmit[n].nPGNIndex);
+				}
+			}
+		}
+
+		private void ResendTransmitEntry(int n)
+		{
+			// a periodic entry goes to the gateway again with its new data once an address is claimed;
+			// the others take it at their next send
+			if ((nJ1939NegotiatedAddress != 0xFE) && (pTransmitPGNs[n].nInterval > 0))
+			{
+				bool bDisplayTX = rbEnableAll.Checked || ((rbDisableAll.Checked == false) && pTransmitPGNs[n].bDisplay);
+
+				jCOM1939.TXP_J1939(pTransmitPGNs[n].lPGN, pTransmitPGNs[n].cDestAddr, nJ1939NegotiatedAddress, pTransmitPGNs[n].cPriority, pTransmitPGNs[n].pData, pTransmitPGNs[n].nDataLen, pTransmitPGNs[n].nInterval, bDisplayTX);
+			}
+		}
+
+		private void cboPGN1_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			ByteDataChanged(1, 0);
+		}
+
+		private void cboPGN2_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			ByteDataChanged(2, 0);
+		}
+
+		private void cboPGN3_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			ByteDataChanged(3, 0);
+		}
+
+		private void cboPGN4_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			ByteDataChanged(4, 0);
+		}
+
+		private void cboStartPosition1_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			ByteDataChanged(1, 1);
+		}
+
+		private void cboStartPosition2_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			ByteDataChanged(2, 1);
+		}
+
+		private void cboStartPosition3_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			ByteDataChanged(3, 1);
+		}
+
+		private void cboStartPosition4_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			ByteDataChanged(4, 1);
+		}
+
+		private void cboLength1_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			ByteDataChanged(1, 2);
+		}
+
+		private void cboLength2_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			ByteDataChanged(2, 2);
+		}
+
+		private void cboLength3_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			ByteDataChanged(3, 2);
+		}
+
+		private void cboLength4_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			ByteDataChanged(4, 2);
+		}
+
+		private void trackBar1_Scroll(object sender, System.EventArgs e)
+		{
+			ByteDataChanged(1, 3);
+		}
+
+		private void trackBar2_Scroll(object sender, System.EventArgs e)
+		{
+			ByteDataChanged(2, 3);
+		}
+
+		private void trackBar3_Scroll(object sender, System.EventArgs e)
+		{
+			ByteDataChanged(3, 3);
+		}
+
+		private void trackBar4_Scroll(object sender, System.EventArgs e)
+		{
+			ByteDataChanged(4, 3);
+		}
+
+		private void txtPGNData1_Leave(object sender, System.EventArgs e)
+		{
+			ByteDataChanged(1, 4);
+		}
+
+		private void txtPGNData2_Leave(object sender, System.EventArgs e)
+		{
+			ByteDataChanged(2, 4);
+		}
+
+		private void txtPGNData3_Leave(object sender, System.EventArgs e)
+		{
+			ByteDataChanged(3, 4);
+		}
+
+		private void txtPGNData4_Leave(object sender, System.EventArgs e)
+		{
+			ByteDataChanged(4, 4);
+		}
+
+		private void cboPGNBit1_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			BitDataChanged(1, false);
+		}
+
+		private void cboPGNBit2_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			BitDataChanged(2, false);
+		}
+
+		private void cboPGNBit3_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			BitDataChanged(3, false);
+		}
+
+		private void cboPGNBit4_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			BitDataChanged(4, false);
+		}
+
+		private void cboPosBit1_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			BitDataChanged(1, false);
+		}
+
+		private void cboPosBit2_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			BitDataChanged(2, false);
+		}
+
+		private void cboPosBit3_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			BitDataChanged(3, false);
+		}
+
+		private void cboPosBit4_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			BitDataChanged(4, false);
+		}
+
+		private void chkBit11_CheckedChanged(object sender, System.EventArgs e)
+		{
+			BitDataChanged(1, true);
+		}
+
+		private void chkBit12_CheckedChanged(object sender, System.EventArgs e)
+		{
+			BitDataChanged(1, true);
+		}
+
+		private void chkBit13_CheckedChanged(object sender, System.EventArgs e)
+		{
+			BitDataChanged(1, true);
+		}
+
+		private void chkBit14_CheckedChanged(object sender, System.EventArgs e)
+		{
+			BitDataChanged(1, true);
+		}
+
+		private void chkBit15_CheckedChanged(object sender, System.EventArgs e)
+		{
+			BitDataChanged(1, true);
+		}
+
+		private void chkBit16_CheckedChanged(object sender, System.EventArgs e)
+		{
+			BitDataChanged(1, true);
+		}
+
+		private void chkBit17_CheckedChanged(object sender, System.EventArgs e)
+		{
+			BitDataChanged(1, true);
+		}
+
+		private void chkBit18_CheckedChanged(object sender, System.EventArgs e)
+		{
+			BitDataChanged(1, true);
+		}
+
+		private void chkBit21_CheckedChanged(object sender, System.EventArgs e)
+		{
+			BitDataChanged(2, true);
+		}
+
+		private void chkBit22_CheckedChanged(object sender, System.EventArgs e)
+		{
+			BitDataChanged(2, true);
+		}
+
+		private void chkBit23_CheckedChanged(object sender, System.EventArgs e)
+		{
+			BitDataChanged(2, true);
+		}
+
+		private void chkBit24_CheckedChanged(object sender, System.EventArgs e)
+		{
+			BitDataChanged(2, true);
+		}
+
+		private void chkBit25_CheckedChanged(object sender, System.EventArgs e)
+		{
+			BitDataChanged(2, true);
+		}
+
+		private void chkBit26_CheckedChanged(object sender, System.EventArgs e)
+		{
+			BitDataChanged(2, true);
+		}
+
+		private void chkBit27_CheckedChanged(object sender, System.EventArgs e)
+		{
+			BitDataChanged(2, true);
+		}
+
+		private void chkBit28_CheckedChanged(object sender, System.EventArgs e)
+		{
+			BitDataChanged(2, true);
+		}
+
+		private void chkBit31_CheckedChanged(object sender, System.EventArgs e)
+		{
+			BitDataChanged(3, true);
+		}
+
+		private void chkBit32_CheckedChanged(object sender, System.EventArgs e)
+		{
+			BitDataChanged(3, true);
+		}
+
+		private void chkBit33_CheckedChanged(object sender, System.EventArgs e)
+		{
+			BitDataChanged(3, true);
+		}
+
+		private void chkBit34_CheckedChanged(object sender, System.EventArgs e)
+		{
+			BitDataChanged(3, true);
+		}
+
+		private void chkBit35_CheckedChanged(object sender, System.EventArgs e)
+		{
+			BitDataChanged(3, true);
+		}
+
+		private void chkBit36_CheckedChanged(object sender, System.EventArgs e)
+		{
+			BitDataChanged(3, true);
+		}
+
+		private void chkBit37_CheckedChanged(object sender, System.EventArgs e)
+		{
+			BitDataChanged(3, true);
+		}
+
+		private void chkBit38_CheckedChanged(object sender, System.EventArgs e)
+		{
+			BitDataChanged(3, true);
+		}
+
+		private void chkBit41_CheckedChanged(object sender, System.EventArgs e)
+		{
+			BitDataChanged(4, true);
+		}
+
+		private void chkBit42_CheckedChanged(object sender, System.EventArgs e)
+		{
+			BitDataChanged(4, true);
+		}
+
+		private void chkBit43_CheckedChanged(object sender, System.EventArgs e)
+		{
+			BitDataChanged(4, true);
+		}
+
+		private void chkBit44_CheckedChanged(object sender, System.EventArgs e)
+		{
+			BitDataChanged(4, true);
+		}
+
+		private void chkBit45_CheckedChanged(object sender, System.EventArgs e)
+		{
+			BitDataChanged(4, true);
+		}
+
+		private void chkBit46_CheckedChanged(object sender, System.EventArgs e)
+		{
+			BitDataChanged(4, true);
+		}
+
+		private void chkBit47_CheckedChanged(object sender, System.EventArgs e)
+		{
+			BitDataChanged(4, true);
+		}
+
+		private void chkBit48_CheckedChanged(object sender, System.EventArgs e)
+		{
+			BitDataChanged(4, true);
+		}
+
+		#endregion
+
 		public string CreatePGNSDescription(long lPGN, byte[] nData)
 		{
 			string sDescription = "";
