@@ -630,6 +630,119 @@ namespace jCOM1939MonitorPro
 			jCOM1939.SP_J1939(1, (int)lPreferredAddress, (int)lAddrLow, (int)lAddrHigh, GetNAME());
 		}
 
+		private bool CheckECUEntry(TextBox txtEntry, ref long lValue, long lMax, string sName)
+		{
+			long lEntry = 0;
+
+			if (long.TryParse(txtEntry.Text, out lEntry) && (lEntry >= 0) && (lEntry <= lMax))
+			{
+				lValue = lEntry;
+				UpdateNAMELabel();
+				return true;
+			}
+
+			// a bad entry gets its old value back
+			MessageBox.Show(sName + " must be 0.." + lMax.ToString() + ".", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+			txtEntry.Text = lValue.ToString();
+			return false;
+		}
+
+		private void txtPreferredAddr_Leave(object sender, System.EventArgs e)
+		{
+			CheckECUEntry(txtPreferredAddr, ref lPreferredAddress, 253, "The preferred address");
+		}
+
+		private void txtAddrLow_Leave(object sender, System.EventArgs e)
+		{
+			CheckECUEntry(txtAddrLow, ref lAddrLow, 253, "The address range low");
+		}
+
+		private void txtAddrHigh_Leave(object sender, System.EventArgs e)
+		{
+			CheckECUEntry(txtAddrHigh, ref lAddrHigh, 253, "The address range high");
+		}
+
+		// The NAME fields are checked by their bit width.
+		private void txtIdentityNumber_Leave(object sender, System.EventArgs e)
+		{
+			CheckECUEntry(txtIdentityNumber, ref lIdentityNumber, 2097151, "The identity number");
+		}
+
+		private void txtManufacturerCode_Leave(object sender, System.EventArgs e)
+		{
+			CheckECUEntry(txtManufacturerCode, ref lManufacturerCode, 2047, "The manufacturer code");
+		}
+
+		private void txtFunctionInstance_Leave(object sender, System.EventArgs e)
+		{
+			CheckECUEntry(txtFunctionInstance, ref lFunctionInstance, 31, "The function instance");
+		}
+
+		private void txtECUInstance_Leave(object sender, System.EventArgs e)
+		{
+			CheckECUEntry(txtECUInstance, ref lECUInstance, 7, "The ECU instance");
+		}
+
+		private void txtFunction_Leave(object sender, System.EventArgs e)
+		{
+			CheckECUEntry(txtFunction, ref lFunction, 255, "The function");
+		}
+
+		private void txtVehicleSystem_Leave(object sender, System.EventArgs e)
+		{
+			CheckECUEntry(txtVehicleSystem, ref lVehicleSystem, 127, "The vehicle system");
+		}
+
+		private void txtVehicleInstance_Leave(object sender, System.EventArgs e)
+		{
+			CheckECUEntry(txtVehicleInstance, ref lVehicleSystemInstance, 15, "The vehicle system instance");
+		}
+
+		private void txtIndustryGroup_Leave(object sender, System.EventArgs e)
+		{
+			CheckECUEntry(txtIndustryGroup, ref lIndustryGroup, 7, "The industry group");
+		}
+
+		private void txtArbitraryAddressCapable_Leave(object sender, System.EventArgs e)
+		{
+			CheckECUEntry(txtArbitraryAddressCapable, ref lArbitraryAddressCapable, 1, "Arbitrary address capable");
+		}
+
+		private void btnNAMEDefault_Click(object sender, System.EventArgs e)
+		{
+			SetDefaultNAME();
+			RefreshAllTabs();
+		}
+
+		public void SetDefaultNAME()
+		{
+			// the startup values of JCOMMonitorMain.cs
+			lIdentityNumber = 2097151;
+			lManufacturerCode = 2047;
+			lFunctionInstance = 0;
+			lECUInstance = 0;
+			lFunction = 255;
+			lVehicleSystem = 127;
+			lVehicleSystemInstance = 0;
+			lIndustryGroup = 0;
+			lArbitraryAddressCapable = 1;
+		}
+
+		private void TimerControl()
+		{
+			// the network scan waits SCAN_TIMEOUT ticks of timerLoop for the replies
+			if (TimerScanNetwork.bStart == true)
+			{
+				TimerScanNetwork.nCount--;
+
+				if (TimerScanNetwork.nCount <= 0)
+				{
+					TimerScanNetwork.bStart = false;
+					TimerScanNetwork.bExpired = true;
+				}
+			}
+		}
+
 		private void btnGatewayReset_Click(object sender, System.EventArgs e)
 		{
 			bGatewayResetAtProgramStart = true;
