@@ -1856,9 +1856,9 @@ namespace jCOM1939MonitorPro
                             double d = (double)m / 256.0;
                             string sTemp = Convert.ToString(d.ToString("###.##"));
 
-                            // Short results such as ".5" or "1.5" get a leading zero, so 0.5 km/h
-                            // shows as "0.5".
-                            if (sTemp.Length <= 3)
+                            // Results below 1 such as ".5" get a leading zero, so 0.5 km/h shows
+                            // as "0.5".
+                            if (sTemp.StartsWith("."))
                             {
                                 sTemp = "0" + sTemp;
                             }
