@@ -160,6 +160,209 @@ namespace jCOM1939MonitorPro
 			}
 		}
 
+		private void btnPGNTrace_Click(object sender, System.EventArgs e)
+		{
+			SetReceiveView(true, sender, e);
+		}
+
+		private void btnPGNView_Click(object sender, System.EventArgs e)
+		{
+			SetReceiveView(false, sender, e);
+		}
+
+		private void SetReceiveView(bool bTrace, object sender, System.EventArgs e)
+		{
+			// trace: every frame a row; view: a row per PGN with its count
+			bRecordingView = bTrace;
+			btnPGNTrace.Enabled = !bTrace;
+			btnPGNView.Enabled = bTrace;
+
+			// auto scrolling only in the trace
+			chkAutoScrolling.Enabled = bTrace;
+			if (bTrace == false)
+			{
+				chkAutoScrolling.Checked = false;
+			}
+
+			btnClearReceiveList_Click(sender, e);
+		}
+
+		private void btnClearReceiveList_Click(object sender, System.EventArgs e)
+		{
+			// only the header row stays, then about one screen of empty rows as the receive loop makes them
+			c1FlexGridReceive.Rows = 1;
+			c1FlexGridReceive.Rows = c1FlexGridReceive.Height / 19;
+
+			nReceivedMessagesCounter = 0;
+			nDataDisplayCounter = 0;
+		}
+
+		private void cboSettingsDataView1_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			// 0 dec, 1 hex
+			SessionFile.nDisplayPGN = cboSettingsDataView1.SelectedIndex;
+		}
+
+		private void cboSettingsDataView2_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			SessionFile.nDisplaySA = cboSettingsDataView2.SelectedIndex;
+		}
+
+		private void cboSettingsDataView3_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			SessionFile.nDisplayDA = cboSettingsDataView3.SelectedIndex;
+		}
+
+		private void cboSettingsDataView4_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			SessionFile.nDisplayData = cboSettingsDataView4.SelectedIndex;
+		}
+
+		private void btnSettingsDataView1_Click(object sender, System.EventArgs e)
+		{
+			// all dec
+			SetAllDataViews(0);
+		}
+
+		private void btnSettingsDataView2_Click(object sender, System.EventArgs e)
+		{
+			// all hex
+			SetAllDataViews(1);
+		}
+
+		private void SetAllDataViews(int nIndex)
+		{
+			// the combos' handlers store the values
+			cboSettingsDataView1.SelectedIndex = nIndex;
+			cboSettingsDataView2.SelectedIndex = nIndex;
+			cboSettingsDataView3.SelectedIndex = nIndex;
+			cboSettingsDataView4.SelectedIndex = nIndex;
+		}
+
+		private void rbFilterPassAll_CheckedChanged(object sender, System.EventArgs e)
+		{
+			if (rbFilterPassAll.Checked == true)
+			{
+				// the gateway lets all PGNs pass
+				jCOM1939.MM_J1939(2);
+			}
+		}
+
+		private void rbFilterTable_CheckedChanged(object sender, System.EventArgs e)
+		{
+			if (rbFilterTable.Checked == true)
+			{
+				// the gateway lets only the PGNs of the table pass
+				for (int n = 0; n < nFilterEntries; n++)
+				{
+					jCOM1939.FA_J1939(pFilterPGNs[n].lPGN);
+				}
+
+				jCOM1939.MM_J1939(0);
+			}
+		}
+
+		private bool CheckFilterEntry(out long lPGN)
+		{
+			// a PGN is 0..262143
+			if ((long.TryParse(txtFilterEntry.Text, out lPGN) == false) || (lPGN < 0) || (lPGN > 262143))
+			{
+				MessageBox.Show("The PGN must be 0..262143.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+				txtFilterEntry.Text = "0";
+				return false;
+			}
+
+			return true;
+		}
+
+		private void txtFilterEntry_Leave(object sender, System.EventArgs e)
+		{
+			long lPGN;
+
+			CheckFilterEntry(out lPGN);
+		}
+
+		private void btnFilterSave_Click(object sender, System.EventArgs e)
+		{
+			long lPGN;
+			int n = 0;
+
+			if (CheckFilterEntry(out lPGN) == false)
+			{
+				return;
+			}
+
+			// a PGN already in the table is updated, else it is added at the end
+			for (n = 0; n < nFilterEntries; n++)
+			{
+				if (pFilterPGNs[n].lPGN == lPGN)
+				{
+					break;
+				}
+			}
+
+			if (n == nFilterEntries)
+			{
+				// the filter table holds at most 50 PGNs
+				if (nFilterEntries >= 50)
+				{
+					MessageBox.Show("The filter table is full (50 PGNs).", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+					return;
+				}
+
+				nFilterEntries++;
+			}
+
+			pFilterPGNs[n].nRow = n;
+			pFilterPGNs[n].lPGN = lPGN;
+			pFilterPGNs[n].sDescription = txtFilterPGNDescription.Text;
+			RefreshFilterList();
+
+			// the refreshed list has no selection
+			btnFilterDelete.Enabled = false;
+
+			// in table mode the gateway lets the PGN pass from now on
+			if (rbFilterTable.Checked == true)
+			{
+				jCOM1939.FA_J1939(lPGN);
+			}
+		}
+
+		private void btnFilterDelete_Click(object sender, System.EventArgs e)
+		{
+			int nIndex = (int)listViewFilter.SelectedItems[0].Tag;
+
+			if (COMPort.IsOpen)
+			{
+				jCOM1939.FD_J1939(pFilterPGNs[nIndex].lPGN);
+			}
+
+			// the entries behind it move up one place
+			for (int n = nIndex; n < nFilterEntries - 1; n++)
+			{
+				pFilterPGNs[n] = pFilterPGNs[n + 1];
+				pFilterPGNs[n].nRow = n;
+			}
+
+			nFilterEntries--;
+			RefreshFilterList();
+			btnFilterDelete.Enabled = false;
+		}
+
+		private void listViewFilter_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			if (listViewFilter.SelectedItems.Count > 0)
+			{
+				int nIndex = (int)listViewFilter.SelectedItems[0].Tag;
+
+				txtFilterEntry.Text = pFilterPGNs[nIndex].lPGN.ToString();
+				txtFilterPGNDescription.Text = pFilterPGNs[nIndex].sDescription;
+			}
+
+			// Delete is for a selected entry
+			btnFilterDelete.Enabled = (listViewFilter.SelectedItems.Count > 0);
+		}
+
 		public void RefreshTransmitList(int nSelectRow)
 		{
 			listViewTransmit.Items.Clear();
