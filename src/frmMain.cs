@@ -158,6 +158,9 @@ namespace jCOM1939MonitorPro
 				lItem.Tag = i;
 				listViewFilter.Items.Add(lItem);
 			}
+
+			// the refreshed list has no selection (Mono raises no SelectedIndexChanged on Clear)
+			btnFilterDelete.Enabled = false;
 		}
 
 		private void btnPGNTrace_Click(object sender, System.EventArgs e)
@@ -318,9 +321,6 @@ namespace jCOM1939MonitorPro
 			pFilterPGNs[n].sDescription = txtFilterPGNDescription.Text;
 			RefreshFilterList();
 
-			// the refreshed list has no selection
-			btnFilterDelete.Enabled = false;
-
 			// in table mode the gateway lets the PGN pass from now on
 			if (rbFilterTable.Checked == true)
 			{
@@ -346,7 +346,6 @@ namespace jCOM1939MonitorPro
 
 			nFilterEntries--;
 			RefreshFilterList();
-			btnFilterDelete.Enabled = false;
 		}
 
 		private void listViewFilter_SelectedIndexChanged(object sender, System.EventArgs e)
