@@ -457,12 +457,12 @@ namespace jCOM1939MonitorPro
 
             if (index > 0)
             {
-                // Skip the "[Section]" header plus two more characters, assumed to be the line
-                // break written after it. Example: "[ECUSetup]" is 10 characters, so the next 12
-                // are dropped. The entry search then runs from that point to the end of the text,
+                // Skip the "[Section]" header plus the line break written after it, which is
+                // Environment.NewLine: one character under Mono, two under Windows. The entry
+                // search then runs from that point to the end of the text,
                 // so a key missing from this section can still match the same key in a later
                 // section.
-                data = SimulateRight.Right(data, (data.Length - (index - 1) - (sSection.Length + 2)));
+                data = SimulateRight.Right(data, (data.Length - (index - 1) - (sSection.Length + Environment.NewLine.Length)));
 
                 // A plain substring search, so "Row1=" also matches inside "Row11=" when Row1 is
                 // absent. Numbered keys are written in ascending order, so the lower-numbered key
@@ -505,12 +505,12 @@ namespace jCOM1939MonitorPro
 
             if (index > 0)
             {
-                // Skip the "[Section]" header plus two more characters, assumed to be the line
-                // break written after it. Example: "[ECUSetup]" is 10 characters, so the next 12
-                // are dropped. The entry search then runs from that point to the end of the text,
+                // Skip the "[Section]" header plus the line break written after it, which is
+                // Environment.NewLine: one character under Mono, two under Windows. The entry
+                // search then runs from that point to the end of the text,
                 // so a key missing from this section can still match the same key in a later
                 // section.
-                data = SimulateRight.Right(data, (data.Length - (index - 1) - (sSection.Length + 2)));
+                data = SimulateRight.Right(data, (data.Length - (index - 1) - (sSection.Length + Environment.NewLine.Length)));
 
                 // A plain substring search, so "Row1=" also matches inside "Row11=" when Row1 is
                 // absent. Numbered keys are written in ascending order, so the lower-numbered key
@@ -546,7 +546,7 @@ namespace jCOM1939MonitorPro
 
             if (index > 0)
             {
-                data = SimulateRight.Right(data, (data.Length - (index - 1) - (sSection.Length + 2)));
+                data = SimulateRight.Right(data, (data.Length - (index - 1) - (sSection.Length + Environment.NewLine.Length)));
 
                 index = data.IndexOf(sEntry) + 1;
 
@@ -579,7 +579,7 @@ namespace jCOM1939MonitorPro
             
             if (index > 0)
             {
-                data = SimulateRight.Right(data, (data.Length - (index - 1) - (sSection.Length + 2)));
+                data = SimulateRight.Right(data, (data.Length - (index - 1) - (sSection.Length + Environment.NewLine.Length)));
 
                 index = data.IndexOf(sEntry) + 1;
                 
@@ -605,7 +605,7 @@ namespace jCOM1939MonitorPro
         /// <summary>
         /// Writes a blank line before every section except the first. The section header is
         /// followed by Environment.NewLine from the next entry, and the getters skip exactly that
-        /// header plus two characters.
+        /// header plus Environment.NewLine.
         /// </summary>
         static void SubWriteSection(string sSection)
         {

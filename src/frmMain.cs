@@ -94,6 +94,138 @@ namespace jCOM1939MonitorPro
 			return System.IO.Path.ChangeExtension(Application.ExecutablePath, ".ini");
 		}
 
+		// the settings file in use: the one Open or Save As chose, "" until then
+		private string sAppFileName = "";
+
+		private void toolStripMenuItem1_Click(object sender, System.EventArgs e)
+		{
+			// take back the periodic messages, then the startup values and empty tables
+			LoadAllPeriodicMessages(true);
+			lPreferredAddress = 128;
+			lAddrLow = 128;
+			lAddrHigh = 253;
+			lCANBaudrateIndex = 0;
+			lIdentityNumber = 2097151;
+			lManufacturerCode = 2047;
+			lFunctionInstance = 0;
+			lECUInstance = 0;
+			lFunction = 255;
+			lVehicleSystem = 127;
+			lVehicleSystemInstance = 0;
+			lIndustryGroup = 0;
+			lArbitraryAddressCapable = 1;
+			nFilterEntries = 0;
+			nTransmitEntries = 0;
+			sAppFileName = "";
+			RefreshAllTabs();
+		}
+
+		private void openToolStripMenuItem_Click(object sender, System.EventArgs e)
+		{
+			openFileDialog.FileName = sAppFileName;
+
+			if (openFileDialog.ShowDialog() == DialogResult.OK)
+			{
+				// take back the old periodic messages, load (this takes the snapshot), show and send the new ones
+				LoadAllPeriodicMessages(true);
+				SessionFile.bFctReadAppFile(openFileDialog.FileName);
+				sAppFileName = openFileDialog.FileName;
+				RefreshAllTabs();
+				LoadAllPeriodicMessages(false);
+			}
+		}
+
+		private void saveToolStripMenuItem_Click(object sender, System.EventArgs e)
+		{
+			if (sAppFileName == "")
+			{
+				saveAsToolStripMenuItem_Click(sender, e);
+			}
+			else
+			{
+				SaveAppFile(sAppFileName);
+			}
+		}
+
+		private void saveAsToolStripMenuItem_Click(object sender, System.EventArgs e)
+		{
+			saveFileDialog.FileName = sAppFileName;
+
+			if (saveFileDialog.ShowDialog() == DialogResult.OK)
+			{
+				SaveAppFile(saveFileDialog.FileName);
+			}
+		}
+
+		private void SaveAppFile(string sFileName)
+		{
+			if (SessionFile.bFctWriteAppFile(sFileName) == true)
+			{
+				// the file in use from now on, and the snapshot again, so no prompt follows
+				sAppFileName = sFileName;
+				SessionFile.SubCopyAppSettings();
+			}
+			else
+			{
+				MessageBox.Show("The file " + sFileName + " could not be written.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+			}
+		}
+
+		private void exitToolStripMenuItem_Click(object sender, System.EventArgs e)
+		{
+			// frmMain_FormClosing asks for unsaved settings and stops the link
+			this.Close();
+		}
+
+		private void btnRecRecord_Click(object sender, System.EventArgs e)
+		{
+			saveFileDialog.FileName = Recorder.sDefaultRecFileName + Recorder.sRecFileExtension;
+
+			if (saveFileDialog.ShowDialog() == DialogResult.OK)
+			{
+				if (Recorder.FileInit(saveFileDialog.FileName) == false)
+				{
+					MessageBox.Show("The file " + saveFileDialog.FileName + " could not be created.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+					return;
+				}
+
+				// from now on timerLoop_Tick stores every received frame
+				nRecordings = 0;
+				lblRecordings.Text = "0";
+				lblRecordings.Visible = true;
+				bRecSessionOn = true;
+				btnRecRecord.Enabled = false;
+				btnRecPause.Enabled = true;
+				btnRecStop.Enabled = true;
+			}
+		}
+
+		private void btnRecPause_Click(object sender, System.EventArgs e)
+		{
+			// while paused no frame is stored; the same button resumes
+			bRecSessionOn = !bRecSessionOn;
+
+			if (bRecSessionOn == true)
+			{
+				btnRecPause.Text = "Pause";
+			}
+			else
+			{
+				btnRecPause.Text = "Resume";
+			}
+		}
+
+		private void btnRecStop_Click(object sender, System.EventArgs e)
+		{
+			// Stop is enabled only after a good FileInit, which FileClose needs
+			bRecSessionOn = false;
+			Recorder.FileClose();
+			btnRecPause.Text = "Pause";
+			btnRecPause.Enabled = false;
+			btnRecStop.Enabled = false;
+			btnRecRecord.Enabled = COMPort.IsOpen;
+		}
+
 		public void RefreshAllTabs()
 		{
 			// ECU setup
