@@ -105,15 +105,7 @@ namespace jCOM1939MonitorPro
 			lAddrLow = 128;
 			lAddrHigh = 253;
 			lCANBaudrateIndex = 0;
-			lIdentityNumber = 2097151;
-			lManufacturerCode = 2047;
-			lFunctionInstance = 0;
-			lECUInstance = 0;
-			lFunction = 255;
-			lVehicleSystem = 127;
-			lVehicleSystemInstance = 0;
-			lIndustryGroup = 0;
-			lArbitraryAddressCapable = 1;
+			SetDefaultNAME();
 			nFilterEntries = 0;
 			nTransmitEntries = 0;
 			sAppFileName = "";

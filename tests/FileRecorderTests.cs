@@ -107,14 +107,12 @@ namespace jCOM1939MonitorPro.Tests
 					Assert.Empty(AnswerDialogs(() => Invoke(f, "exitToolStripMenuItem_Click"), DialogResult.No));
 					Assert.True(f.IsDisposed);
 
-					f = NewForm();
+					f = NewForm(true);
 					Assert.Equal(gw.sPort, Get<ComboBox>(f, "cboCOMPort").Text);
 					Assert.Equal(1, Get<ComboBox>(f, "cboSettingsDataView1").SelectedIndex);
 				}
 				finally
 				{
-					// the startup data view again for the tests that follow
-					Set(AppType("SessionFile"), "nDisplayPGN", 0);
 					Close(f);
 				}
 			}

@@ -23,9 +23,14 @@ namespace jCOM1939MonitorPro.Tests
 			return typeof(frmMain).Assembly.GetType("jCOM1939MonitorPro." + sName);
 		}
 
-		// A new form with the static state of a fresh start.
-		public static frmMain NewForm()
+		// A new form with the static state of a fresh start; without the ini file of an earlier
+		// test unless bKeepIni.
+		public static frmMain NewForm(bool bKeepIni = false)
 		{
+			if (!bKeepIni)
+			{
+				File.Delete(Path.ChangeExtension(Application.ExecutablePath, ".ini"));
+			}
 			foreach (string sType in new[] { "frmMain", "SessionFile", "Recorder", "COMPort", "jCOM1939" })
 			{
 				AppType(sType)?.TypeInitializer?.Invoke(null, null);
