@@ -1221,7 +1221,8 @@ namespace jCOM1939MonitorPro
 			btnHeartbeat.Enabled = bConnected;
 			chkACKEnable.Enabled = bConnected;
 			txtHeartbeat.Enabled = bConnected;
-			btnRecRecord.Enabled = bConnected;
+			// not while a recording runs (its Stop is enabled)
+			btnRecRecord.Enabled = bConnected && !btnRecStop.Enabled;
 		}
 
 		private void cboCANBaudRate_SelectedIndexChanged(object sender, System.EventArgs e)
