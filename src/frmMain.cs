@@ -502,6 +502,267 @@ namespace jCOM1939MonitorPro
 			btnRequest.Enabled = bEnable;
 		}
 
+		private void CheckTxEntry(TextBox txtEntry, string sName, int nMax, string sStartValue)
+		{
+			int nValue = -1;
+
+			// a bad entry gets a message and the field its startup value
+			if ((int.TryParse(txtEntry.Text, out nValue) == false) || (nValue < 0) || (nValue > nMax))
+			{
+				MessageBox.Show("The " + sName + " must be 0.." + nMax.ToString() + ".", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+				txtEntry.Text = sStartValue;
+			}
+		}
+
+		private void txtTxPGN_Leave(object sender, System.EventArgs e)
+		{
+			CheckTxEntry(txtTxPGN, "PGN", 262143, "65280");
+		}
+
+		private void txtTxDA_Leave(object sender, System.EventArgs e)
+		{
+			CheckTxEntry(txtTxDA, "destination address", 255, "255");
+		}
+
+		private void txtTxPriority_Leave(object sender, System.EventArgs e)
+		{
+			CheckTxEntry(txtTxPriority, "priority", 7, "6");
+		}
+
+		private void txtTxInterval_Leave(object sender, System.EventArgs e)
+		{
+			CheckTxEntry(txtTxInterval, "interval", 65535, "0");
+		}
+
+		private void txtTxData_Leave(object sender, System.EventArgs e)
+		{
+			// up to 8 bytes, each decimal 0..255 or hex as the program shows it (1Fh)
+			string[] sBytes = txtTxData.Text.Trim(' ').Split(' ');
+			byte nByte = 0;
+			bool bValid = (sBytes.Length <= 8);
+
+			foreach (string sByte in sBytes)
+			{
+				bValid = bValid && ConvertToByte(sByte, ref nByte);
+			}
+
+			if (bValid == false)
+			{
+				MessageBox.Show("The data must be 1 to 8 bytes, each 0..255 or hex as 1Fh, divided by a space.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+				txtTxData.Text = "0";
+			}
+		}
+
+		private bool ConvertToByte(string sText, ref byte nByte)
+		{
+			// hex is written as the program shows it, e.g. 1Fh; else decimal
+			if (sText.EndsWith("h", StringComparison.OrdinalIgnoreCase))
+			{
+				return byte.TryParse(sText.Substring(0, sText.Length - 1), System.Globalization.NumberStyles.AllowHexSpecifier, null, out nByte);
+			}
+
+			return byte.TryParse(sText, System.Globalization.NumberStyles.None, null, out nByte);
+		}
+
+		private void cboRate_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			// Manually: interval 0, Interval: the typed ms, On Request: -1
+			if (cboRate.SelectedIndex == 0)
+			{
+				txtTxInterval.Text = "0";
+			}
+			else if (cboRate.SelectedIndex == 2)
+			{
+				txtTxInterval.Text = "-1";
+			}
+
+			txtTxInterval.Enabled = (cboRate.SelectedIndex == 1);
+
+			// Transmit sends manual messages, once an address is claimed
+			btnTxTransmit.Enabled = (cboRate.SelectedIndex == 0) && (nJ1939NegotiatedAddress <= 253);
+		}
+
+		private bool bFctReadTxEntries(ref TransmitData pEntry, bool bCheckDataField)
+		{
+			// the entry as the fields show it, read by CheckTxDataEntries, with 8 data bytes at the most
+			pEntry.sDescription = txtTxDescr.Text;
+			pEntry.bDisplay = chkDisplay.Checked;
+
+			if ((CheckTxDataEntries(ref pEntry.lPGN, ref pEntry.cDestAddr, ref pEntry.cPriority, ref pEntry.nInterval, ref pEntry.pData, ref pEntry.nDataLen, bCheckDataField) == true) && (pEntry.nDataLen <= 8))
+			{
+				return true;
+			}
+
+			MessageBox.Show("Please check the entries: PGN, destination address, priority, interval and 1 to 8 data bytes.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+			return false;
+		}
+
+		private void TransmitOnce(TransmitData pEntry)
+		{
+			bool bDisplayTX = pEntry.bDisplay;
+
+			// the master radio buttons override the display flag of the entry
+			if (rbDisableAll.Checked == true)
+			{
+				bDisplayTX = false;
+			}
+			else if (rbEnableAll.Checked == true)
+			{
+				bDisplayTX = true;
+			}
+
+			jCOM1939.TX_J1939(pEntry.lPGN, pEntry.cDestAddr, nJ1939NegotiatedAddress, pEntry.cPriority, pEntry.pData, pEntry.nDataLen, bDisplayTX);
+		}
+
+		private void btnTxSave_Click(object sender, System.EventArgs e)
+		{
+			TransmitData pEntry = new TransmitData();
+			int nRow = 0;
+
+			if (bFctReadTxEntries(ref pEntry, true) == true)
+			{
+				if (SaveTransmitData(pEntry.lPGN, pEntry.cDestAddr, pEntry.cPriority, pEntry.nInterval, pEntry.pData, pEntry.nDataLen, pEntry.sDescription, pEntry.bDisplay, ref nRow) == true)
+				{
+					RefreshTransmitList(nRow);
+				}
+				else
+				{
+					MessageBox.Show("The transmit table is full: it holds 50 PGNs.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+				}
+			}
+		}
+
+		private void btnTxTransmit_Click(object sender, System.EventArgs e)
+		{
+			TransmitData pEntry = new TransmitData();
+
+			if (bFctReadTxEntries(ref pEntry, true) == true)
+			{
+				TransmitOnce(pEntry);
+			}
+		}
+
+		private void btnTxDelete_Click(object sender, System.EventArgs e)
+		{
+			if (listViewTransmit.SelectedItems.Count > 0)
+			{
+				int n = (int)listViewTransmit.SelectedItems[0].Tag;
+
+				// a periodic entry is stopped at the gateway (interval 0)
+				if (pTransmitPGNs[n].nInterval > 0)
+				{
+					jCOM1939.TXP_J1939(pTransmitPGNs[n].lPGN, pTransmitPGNs[n].cDestAddr, nJ1939NegotiatedAddress, pTransmitPGNs[n].cPriority, pTransmitPGNs[n].pData, pTransmitPGNs[n].nDataLen, 0, false);
+				}
+
+				// the rows behind it move up one, and so do the entries behind it in the table
+				for (int k = 0; k < nTransmitEntries; k++)
+				{
+					if (pTransmitPGNs[k].nRow > pTransmitPGNs[n].nRow)
+					{
+						pTransmitPGNs[k].nRow--;
+					}
+				}
+
+				for (int k = n; k < nTransmitEntries - 1; k++)
+				{
+					pTransmitPGNs[k] = pTransmitPGNs[k + 1];
+				}
+
+				nTransmitEntries--;
+				RefreshTransmitList(-1);
+			}
+		}
+
+		private void btnRequest_Click(object sender, System.EventArgs e)
+		{
+			TransmitData pEntry = new TransmitData();
+
+			if (bFctReadTxEntries(ref pEntry, false) == true)
+			{
+				// a Request (PGN 59904) to the DA: the PGN, 3 bytes, least significant byte first. As in
+				// the network scan it is not looped back: it would come back as a request to this ECU.
+				byte[] pRequestData = new byte[3] { (byte)(pEntry.lPGN & 0xFF), (byte)((pEntry.lPGN >> 8) & 0xFF), (byte)((pEntry.lPGN >> 16) & 0xFF) };
+				jCOM1939.TX_J1939(PGNRequest, pEntry.cDestAddr, nJ1939NegotiatedAddress, pEntry.cPriority, pRequestData, 3, false);
+			}
+		}
+
+		private void listViewTransmit_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			if (listViewTransmit.SelectedItems.Count > 0)
+			{
+				int n = (int)listViewTransmit.SelectedItems[0].Tag;
+
+				txtTxPGN.Text = pTransmitPGNs[n].lPGN.ToString();
+				txtTxDA.Text = pTransmitPGNs[n].cDestAddr.ToString();
+				txtTxPriority.Text = pTransmitPGNs[n].cPriority.ToString();
+				// the data as the list shows it
+				txtTxData.Text = listViewTransmit.SelectedItems[0].SubItems[4].Text;
+				txtTxDescr.Text = pTransmitPGNs[n].sDescription;
+				chkDisplay.Checked = pTransmitPGNs[n].bDisplay;
+
+				// the rate (and Transmit) also when it stays the same, then the entry's interval
+				if (pTransmitPGNs[n].nInterval == 0)
+				{
+					cboRate.SelectedIndex = 0;
+				}
+				else if (pTransmitPGNs[n].nInterval < 0)
+				{
+					cboRate.SelectedIndex = 2;
+				}
+				else
+				{
+					cboRate.SelectedIndex = 1;
+				}
+
+				cboRate_SelectedIndexChanged(sender, e);
+				txtTxInterval.Text = pTransmitPGNs[n].nInterval.ToString();
+			}
+		}
+
+		private void listViewTransmit_Enter(object sender, System.EventArgs e)
+		{
+			if ((listViewTransmit.SelectedItems.Count == 0) && (listViewTransmit.Items.Count > 0))
+			{
+				listViewTransmit.Items[0].Selected = true;
+			}
+		}
+
+		private void rbDisableAll_Click(object sender, System.EventArgs e)
+		{
+			// resend the periodic messages with the new display rule
+			LoadAllPeriodicMessages(false);
+		}
+
+		private void rbEnableAll_Click(object sender, System.EventArgs e)
+		{
+			LoadAllPeriodicMessages(false);
+		}
+
+		private void rbTxIndividual_Click(object sender, System.EventArgs e)
+		{
+			LoadAllPeriodicMessages(false);
+		}
+
+		private void ProcessRequestMessage(byte[] pData, int nLength)
+		{
+			// a Request carries the requested PGN, 3 bytes, least significant byte first
+			long lPGN = pData[0] + ((long)pData[1] << 8) + ((long)pData[2] << 16);
+
+			// only an ECU with a claimed address answers
+			if ((nLength >= 3) && (nJ1939NegotiatedAddress <= 253))
+			{
+				for (int n = 0; n < nTransmitEntries; n++)
+				{
+					// a PGN of the transmit table is answered by sending its entry once
+					if (pTransmitPGNs[n].lPGN == lPGN)
+					{
+						TransmitOnce(pTransmitPGNs[n]);
+						break;
+					}
+				}
+			}
+		}
+
 		private void btnScanNetwork_Click(object sender, System.EventArgs e)
 		{
 			// The payload is the requested PGN, least significant byte first: 0x00EE00, which is
