@@ -1081,7 +1081,6 @@ namespace jCOM1939MonitorPro
 			this.listViewTransmit.MultiSelect = false;
 			this.listViewTransmit.Name = "listViewTransmit";
 			this.listViewTransmit.Size = new System.Drawing.Size(948, 131);
-			this.listViewTransmit.Sorting = System.Windows.Forms.SortOrder.Ascending;
 			this.listViewTransmit.TabIndex = 33;
 			this.listViewTransmit.UseCompatibleStateImageBehavior = false;
 			this.listViewTransmit.View = System.Windows.Forms.View.Details;
