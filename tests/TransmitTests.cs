@@ -97,10 +97,10 @@ namespace jCOM1939MonitorPro.Tests
 			Claimed(new string[0], f =>
 			{
 				Save(f, "65300", 0);
-				Save(f, "57344", 0);
+				Save(f, "9000", 0);
 				Save(f, "61444", 0);
 				ListView list = Get<ListView>(f, "listViewTransmit");
-				Assert.Equal(new[] { "57344", "61444", "65300" }, new[] { list.Items[0].Text, list.Items[1].Text, list.Items[2].Text });
+				Assert.Equal(new[] { "9000", "61444", "65300" }, new[] { list.Items[0].Text, list.Items[1].Text, list.Items[2].Text });
 
 				list.SelectedItems.Clear();
 				Invoke(f, "listViewTransmit_Enter");
