@@ -94,6 +94,130 @@ namespace jCOM1939MonitorPro
 			return System.IO.Path.ChangeExtension(Application.ExecutablePath, ".ini");
 		}
 
+		// the settings file in use: the one Open or Save As chose, "" until then
+		private string sAppFileName = "";
+
+		private void toolStripMenuItem1_Click(object sender, System.EventArgs e)
+		{
+			// take back the periodic messages, then the startup values and empty tables
+			LoadAllPeriodicMessages(true);
+			lPreferredAddress = 128;
+			lAddrLow = 128;
+			lAddrHigh = 253;
+			lCANBaudrateIndex = 0;
+			SetDefaultNAME();
+			nFilterEntries = 0;
+			nTransmitEntries = 0;
+			sAppFileName = "";
+			RefreshAllTabs();
+		}
+
+		private void openToolStripMenuItem_Click(object sender, System.EventArgs e)
+		{
+			openFileDialog.FileName = sAppFileName;
+
+			if (openFileDialog.ShowDialog() == DialogResult.OK)
+			{
+				// take back the old periodic messages, load (this takes the snapshot), show and send the new ones
+				LoadAllPeriodicMessages(true);
+				SessionFile.bFctReadAppFile(openFileDialog.FileName);
+				sAppFileName = openFileDialog.FileName;
+				RefreshAllTabs();
+				LoadAllPeriodicMessages(false);
+			}
+		}
+
+		private void saveToolStripMenuItem_Click(object sender, System.EventArgs e)
+		{
+			if (sAppFileName == "")
+			{
+				saveAsToolStripMenuItem_Click(sender, e);
+			}
+			else
+			{
+				SaveAppFile(sAppFileName);
+			}
+		}
+
+		private void saveAsToolStripMenuItem_Click(object sender, System.EventArgs e)
+		{
+			saveFileDialog.FileName = sAppFileName;
+
+			if (saveFileDialog.ShowDialog() == DialogResult.OK)
+			{
+				SaveAppFile(saveFileDialog.FileName);
+			}
+		}
+
+		private void SaveAppFile(string sFileName)
+		{
+			if (SessionFile.bFctWriteAppFile(sFileName) == true)
+			{
+				// the file in use from now on, and the snapshot again, so no prompt follows
+				sAppFileName = sFileName;
+				SessionFile.SubCopyAppSettings();
+			}
+			else
+			{
+				MessageBox.Show("The file " + sFileName + " could not be written.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+			}
+		}
+
+		private void exitToolStripMenuItem_Click(object sender, System.EventArgs e)
+		{
+			// frmMain_FormClosing asks for unsaved settings and stops the link
+			this.Close();
+		}
+
+		private void btnRecRecord_Click(object sender, System.EventArgs e)
+		{
+			saveFileDialog.FileName = Recorder.sDefaultRecFileName + Recorder.sRecFileExtension;
+
+			if (saveFileDialog.ShowDialog() == DialogResult.OK)
+			{
+				if (Recorder.FileInit(saveFileDialog.FileName) == false)
+				{
+					MessageBox.Show("The file " + saveFileDialog.FileName + " could not be created.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+					return;
+				}
+
+				// from now on timerLoop_Tick stores every received frame
+				nRecordings = 0;
+				lblRecordings.Text = "0";
+				lblRecordings.Visible = true;
+				bRecSessionOn = true;
+				btnRecRecord.Enabled = false;
+				btnRecPause.Enabled = true;
+				btnRecStop.Enabled = true;
+			}
+		}
+
+		private void btnRecPause_Click(object sender, System.EventArgs e)
+		{
+			// while paused no frame is stored; the same button resumes
+			bRecSessionOn = !bRecSessionOn;
+
+			if (bRecSessionOn == true)
+			{
+				btnRecPause.Text = "Pause";
+			}
+			else
+			{
+				btnRecPause.Text = "Resume";
+			}
+		}
+
+		private void btnRecStop_Click(object sender, System.EventArgs e)
+		{
+			// Stop is enabled only after a good FileInit, which FileClose needs
+			bRecSessionOn = false;
+			Recorder.FileClose();
+			btnRecPause.Text = "Pause";
+			btnRecPause.Enabled = false;
+			btnRecStop.Enabled = false;
+			btnRecRecord.Enabled = COMPort.IsOpen;
+		}
+
 		public void RefreshAllTabs()
 		{
 			// ECU setup
@@ -158,6 +282,208 @@ namespace jCOM1939MonitorPro
 				lItem.Tag = i;
 				listViewFilter.Items.Add(lItem);
 			}
+
+			// the refreshed list has no selection (Mono raises no SelectedIndexChanged on Clear)
+			btnFilterDelete.Enabled = false;
+		}
+
+		private void btnPGNTrace_Click(object sender, System.EventArgs e)
+		{
+			SetReceiveView(true, sender, e);
+		}
+
+		private void btnPGNView_Click(object sender, System.EventArgs e)
+		{
+			SetReceiveView(false, sender, e);
+		}
+
+		private void SetReceiveView(bool bTrace, object sender, System.EventArgs e)
+		{
+			// trace: every frame a row; view: a row per PGN with its count
+			bRecordingView = bTrace;
+			btnPGNTrace.Enabled = !bTrace;
+			btnPGNView.Enabled = bTrace;
+
+			// auto scrolling only in the trace
+			chkAutoScrolling.Enabled = bTrace;
+			if (bTrace == false)
+			{
+				chkAutoScrolling.Checked = false;
+			}
+
+			btnClearReceiveList_Click(sender, e);
+		}
+
+		private void btnClearReceiveList_Click(object sender, System.EventArgs e)
+		{
+			// only the header row stays, then about one screen of empty rows as the receive loop makes them
+			c1FlexGridReceive.Rows = 1;
+			c1FlexGridReceive.Rows = c1FlexGridReceive.Height / 19;
+
+			nReceivedMessagesCounter = 0;
+			nDataDisplayCounter = 0;
+		}
+
+		private void cboSettingsDataView1_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			// 0 dec, 1 hex
+			SessionFile.nDisplayPGN = cboSettingsDataView1.SelectedIndex;
+		}
+
+		private void cboSettingsDataView2_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			SessionFile.nDisplaySA = cboSettingsDataView2.SelectedIndex;
+		}
+
+		private void cboSettingsDataView3_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			SessionFile.nDisplayDA = cboSettingsDataView3.SelectedIndex;
+		}
+
+		private void cboSettingsDataView4_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			SessionFile.nDisplayData = cboSettingsDataView4.SelectedIndex;
+		}
+
+		private void btnSettingsDataView1_Click(object sender, System.EventArgs e)
+		{
+			// all dec
+			SetAllDataViews(0);
+		}
+
+		private void btnSettingsDataView2_Click(object sender, System.EventArgs e)
+		{
+			// all hex
+			SetAllDataViews(1);
+		}
+
+		private void SetAllDataViews(int nIndex)
+		{
+			// the combos' handlers store the values
+			cboSettingsDataView1.SelectedIndex = nIndex;
+			cboSettingsDataView2.SelectedIndex = nIndex;
+			cboSettingsDataView3.SelectedIndex = nIndex;
+			cboSettingsDataView4.SelectedIndex = nIndex;
+		}
+
+		private void rbFilterPassAll_CheckedChanged(object sender, System.EventArgs e)
+		{
+			if (rbFilterPassAll.Checked == true)
+			{
+				// the gateway lets all PGNs pass
+				jCOM1939.MM_J1939(2);
+			}
+		}
+
+		private void rbFilterTable_CheckedChanged(object sender, System.EventArgs e)
+		{
+			if (rbFilterTable.Checked == true)
+			{
+				// the gateway lets only the PGNs of the table pass
+				for (int n = 0; n < nFilterEntries; n++)
+				{
+					jCOM1939.FA_J1939(pFilterPGNs[n].lPGN);
+				}
+
+				jCOM1939.MM_J1939(0);
+			}
+		}
+
+		private bool CheckFilterEntry(out long lPGN)
+		{
+			// a PGN is 0..262143
+			if ((long.TryParse(txtFilterEntry.Text, out lPGN) == false) || (lPGN < 0) || (lPGN > 262143))
+			{
+				MessageBox.Show("The PGN must be 0..262143.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+				txtFilterEntry.Text = "0";
+				return false;
+			}
+
+			return true;
+		}
+
+		private void txtFilterEntry_Leave(object sender, System.EventArgs e)
+		{
+			long lPGN;
+
+			CheckFilterEntry(out lPGN);
+		}
+
+		private void btnFilterSave_Click(object sender, System.EventArgs e)
+		{
+			long lPGN;
+			int n = 0;
+
+			if (CheckFilterEntry(out lPGN) == false)
+			{
+				return;
+			}
+
+			// a PGN already in the table is updated, else it is added at the end
+			for (n = 0; n < nFilterEntries; n++)
+			{
+				if (pFilterPGNs[n].lPGN == lPGN)
+				{
+					break;
+				}
+			}
+
+			if (n == nFilterEntries)
+			{
+				// the filter table holds at most 50 PGNs
+				if (nFilterEntries >= 50)
+				{
+					MessageBox.Show("The filter table is full (50 PGNs).", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+					return;
+				}
+
+				nFilterEntries++;
+			}
+
+			pFilterPGNs[n].nRow = n;
+			pFilterPGNs[n].lPGN = lPGN;
+			pFilterPGNs[n].sDescription = txtFilterPGNDescription.Text;
+			RefreshFilterList();
+
+			// in table mode the gateway lets the PGN pass from now on
+			if (rbFilterTable.Checked == true)
+			{
+				jCOM1939.FA_J1939(lPGN);
+			}
+		}
+
+		private void btnFilterDelete_Click(object sender, System.EventArgs e)
+		{
+			int nIndex = (int)listViewFilter.SelectedItems[0].Tag;
+
+			if (COMPort.IsOpen)
+			{
+				jCOM1939.FD_J1939(pFilterPGNs[nIndex].lPGN);
+			}
+
+			// the entries behind it move up one place
+			for (int n = nIndex; n < nFilterEntries - 1; n++)
+			{
+				pFilterPGNs[n] = pFilterPGNs[n + 1];
+				pFilterPGNs[n].nRow = n;
+			}
+
+			nFilterEntries--;
+			RefreshFilterList();
+		}
+
+		private void listViewFilter_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			if (listViewFilter.SelectedItems.Count > 0)
+			{
+				int nIndex = (int)listViewFilter.SelectedItems[0].Tag;
+
+				txtFilterEntry.Text = pFilterPGNs[nIndex].lPGN.ToString();
+				txtFilterPGNDescription.Text = pFilterPGNs[nIndex].sDescription;
+			}
+
+			// Delete is for a selected entry
+			btnFilterDelete.Enabled = (listViewFilter.SelectedItems.Count > 0);
 		}
 
 		public void RefreshTransmitList(int nSelectRow)
@@ -502,6 +828,267 @@ namespace jCOM1939MonitorPro
 			btnRequest.Enabled = bEnable;
 		}
 
+		private void CheckTxEntry(TextBox txtEntry, string sName, int nMax, string sStartValue)
+		{
+			int nValue = -1;
+
+			// a bad entry gets a message and the field its startup value
+			if ((int.TryParse(txtEntry.Text, out nValue) == false) || (nValue < 0) || (nValue > nMax))
+			{
+				MessageBox.Show("The " + sName + " must be 0.." + nMax.ToString() + ".", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+				txtEntry.Text = sStartValue;
+			}
+		}
+
+		private void txtTxPGN_Leave(object sender, System.EventArgs e)
+		{
+			CheckTxEntry(txtTxPGN, "PGN", 262143, "65280");
+		}
+
+		private void txtTxDA_Leave(object sender, System.EventArgs e)
+		{
+			CheckTxEntry(txtTxDA, "destination address", 255, "255");
+		}
+
+		private void txtTxPriority_Leave(object sender, System.EventArgs e)
+		{
+			CheckTxEntry(txtTxPriority, "priority", 7, "6");
+		}
+
+		private void txtTxInterval_Leave(object sender, System.EventArgs e)
+		{
+			CheckTxEntry(txtTxInterval, "interval", 65535, "0");
+		}
+
+		private void txtTxData_Leave(object sender, System.EventArgs e)
+		{
+			// up to 8 bytes, each decimal 0..255 or hex as the program shows it (1Fh)
+			string[] sBytes = txtTxData.Text.Trim(' ').Split(' ');
+			byte nByte = 0;
+			bool bValid = (sBytes.Length <= 8);
+
+			foreach (string sByte in sBytes)
+			{
+				bValid = bValid && ConvertToByte(sByte, ref nByte);
+			}
+
+			if (bValid == false)
+			{
+				MessageBox.Show("The data must be 1 to 8 bytes, each 0..255 or hex as 1Fh, divided by a space.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+				txtTxData.Text = "0";
+			}
+		}
+
+		private bool ConvertToByte(string sText, ref byte nByte)
+		{
+			// hex is written as the program shows it, e.g. 1Fh; else decimal
+			if (sText.EndsWith("h", StringComparison.OrdinalIgnoreCase))
+			{
+				return byte.TryParse(sText.Substring(0, sText.Length - 1), System.Globalization.NumberStyles.AllowHexSpecifier, null, out nByte);
+			}
+
+			return byte.TryParse(sText, System.Globalization.NumberStyles.None, null, out nByte);
+		}
+
+		private void cboRate_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			// Manually: interval 0, Interval: the typed ms, On Request: -1
+			if (cboRate.SelectedIndex == 0)
+			{
+				txtTxInterval.Text = "0";
+			}
+			else if (cboRate.SelectedIndex == 2)
+			{
+				txtTxInterval.Text = "-1";
+			}
+
+			txtTxInterval.Enabled = (cboRate.SelectedIndex == 1);
+
+			// Transmit sends manual messages, once an address is claimed
+			btnTxTransmit.Enabled = (cboRate.SelectedIndex == 0) && (nJ1939NegotiatedAddress <= 253);
+		}
+
+		private bool bFctReadTxEntries(ref TransmitData pEntry, bool bCheckDataField)
+		{
+			// the entry as the fields show it, read by CheckTxDataEntries, with 8 data bytes at the most
+			pEntry.sDescription = txtTxDescr.Text;
+			pEntry.bDisplay = chkDisplay.Checked;
+
+			if ((CheckTxDataEntries(ref pEntry.lPGN, ref pEntry.cDestAddr, ref pEntry.cPriority, ref pEntry.nInterval, ref pEntry.pData, ref pEntry.nDataLen, bCheckDataField) == true) && (pEntry.nDataLen <= 8))
+			{
+				return true;
+			}
+
+			MessageBox.Show("Please check the entries: PGN, destination address, priority, interval and 1 to 8 data bytes.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+			return false;
+		}
+
+		private void TransmitOnce(TransmitData pEntry)
+		{
+			bool bDisplayTX = pEntry.bDisplay;
+
+			// the master radio buttons override the display flag of the entry
+			if (rbDisableAll.Checked == true)
+			{
+				bDisplayTX = false;
+			}
+			else if (rbEnableAll.Checked == true)
+			{
+				bDisplayTX = true;
+			}
+
+			jCOM1939.TX_J1939(pEntry.lPGN, pEntry.cDestAddr, nJ1939NegotiatedAddress, pEntry.cPriority, pEntry.pData, pEntry.nDataLen, bDisplayTX);
+		}
+
+		private void btnTxSave_Click(object sender, System.EventArgs e)
+		{
+			TransmitData pEntry = new TransmitData();
+			int nRow = 0;
+
+			if (bFctReadTxEntries(ref pEntry, true) == true)
+			{
+				if (SaveTransmitData(pEntry.lPGN, pEntry.cDestAddr, pEntry.cPriority, pEntry.nInterval, pEntry.pData, pEntry.nDataLen, pEntry.sDescription, pEntry.bDisplay, ref nRow) == true)
+				{
+					RefreshTransmitList(nRow);
+				}
+				else
+				{
+					MessageBox.Show("The transmit table is full: it holds 50 PGNs.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+				}
+			}
+		}
+
+		private void btnTxTransmit_Click(object sender, System.EventArgs e)
+		{
+			TransmitData pEntry = new TransmitData();
+
+			if (bFctReadTxEntries(ref pEntry, true) == true)
+			{
+				TransmitOnce(pEntry);
+			}
+		}
+
+		private void btnTxDelete_Click(object sender, System.EventArgs e)
+		{
+			if (listViewTransmit.SelectedItems.Count > 0)
+			{
+				int n = (int)listViewTransmit.SelectedItems[0].Tag;
+
+				// a periodic entry is stopped at the gateway (interval 0)
+				if (pTransmitPGNs[n].nInterval > 0)
+				{
+					jCOM1939.TXP_J1939(pTransmitPGNs[n].lPGN, pTransmitPGNs[n].cDestAddr, nJ1939NegotiatedAddress, pTransmitPGNs[n].cPriority, pTransmitPGNs[n].pData, pTransmitPGNs[n].nDataLen, 0, false);
+				}
+
+				// the rows behind it move up one, and so do the entries behind it in the table
+				for (int k = 0; k < nTransmitEntries; k++)
+				{
+					if (pTransmitPGNs[k].nRow > pTransmitPGNs[n].nRow)
+					{
+						pTransmitPGNs[k].nRow--;
+					}
+				}
+
+				for (int k = n; k < nTransmitEntries - 1; k++)
+				{
+					pTransmitPGNs[k] = pTransmitPGNs[k + 1];
+				}
+
+				nTransmitEntries--;
+				RefreshTransmitList(-1);
+			}
+		}
+
+		private void btnRequest_Click(object sender, System.EventArgs e)
+		{
+			TransmitData pEntry = new TransmitData();
+
+			if (bFctReadTxEntries(ref pEntry, false) == true)
+			{
+				// a Request (PGN 59904) to the DA: the PGN, 3 bytes, least significant byte first. As in
+				// the network scan it is not looped back: it would come back as a request to this ECU.
+				byte[] pRequestData = new byte[3] { (byte)(pEntry.lPGN & 0xFF), (byte)((pEntry.lPGN >> 8) & 0xFF), (byte)((pEntry.lPGN >> 16) & 0xFF) };
+				jCOM1939.TX_J1939(PGNRequest, pEntry.cDestAddr, nJ1939NegotiatedAddress, pEntry.cPriority, pRequestData, 3, false);
+			}
+		}
+
+		private void listViewTransmit_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			if (listViewTransmit.SelectedItems.Count > 0)
+			{
+				int n = (int)listViewTransmit.SelectedItems[0].Tag;
+
+				txtTxPGN.Text = pTransmitPGNs[n].lPGN.ToString();
+				txtTxDA.Text = pTransmitPGNs[n].cDestAddr.ToString();
+				txtTxPriority.Text = pTransmitPGNs[n].cPriority.ToString();
+				// the data as the list shows it
+				txtTxData.Text = listViewTransmit.SelectedItems[0].SubItems[4].Text;
+				txtTxDescr.Text = pTransmitPGNs[n].sDescription;
+				chkDisplay.Checked = pTransmitPGNs[n].bDisplay;
+
+				// the rate (and Transmit) also when it stays the same, then the entry's interval
+				if (pTransmitPGNs[n].nInterval == 0)
+				{
+					cboRate.SelectedIndex = 0;
+				}
+				else if (pTransmitPGNs[n].nInterval < 0)
+				{
+					cboRate.SelectedIndex = 2;
+				}
+				else
+				{
+					cboRate.SelectedIndex = 1;
+				}
+
+				cboRate_SelectedIndexChanged(sender, e);
+				txtTxInterval.Text = pTransmitPGNs[n].nInterval.ToString();
+			}
+		}
+
+		private void listViewTransmit_Enter(object sender, System.EventArgs e)
+		{
+			if ((listViewTransmit.SelectedItems.Count == 0) && (listViewTransmit.Items.Count > 0))
+			{
+				listViewTransmit.Items[0].Selected = true;
+			}
+		}
+
+		private void rbDisableAll_Click(object sender, System.EventArgs e)
+		{
+			// resend the periodic messages with the new display rule
+			LoadAllPeriodicMessages(false);
+		}
+
+		private void rbEnableAll_Click(object sender, System.EventArgs e)
+		{
+			LoadAllPeriodicMessages(false);
+		}
+
+		private void rbTxIndividual_Click(object sender, System.EventArgs e)
+		{
+			LoadAllPeriodicMessages(false);
+		}
+
+		private void ProcessRequestMessage(byte[] pData, int nLength)
+		{
+			// a Request carries the requested PGN, 3 bytes, least significant byte first
+			long lPGN = pData[0] + ((long)pData[1] << 8) + ((long)pData[2] << 16);
+
+			// only an ECU with a claimed address answers
+			if ((nLength >= 3) && (nJ1939NegotiatedAddress <= 253))
+			{
+				for (int n = 0; n < nTransmitEntries; n++)
+				{
+					// a PGN of the transmit table is answered by sending its entry once
+					if (pTransmitPGNs[n].lPGN == lPGN)
+					{
+						TransmitOnce(pTransmitPGNs[n]);
+						break;
+					}
+				}
+			}
+		}
+
 		private void btnScanNetwork_Click(object sender, System.EventArgs e)
 		{
 			// The payload is the requested PGN, least significant byte first: 0x00EE00, which is
@@ -628,6 +1215,119 @@ namespace jCOM1939MonitorPro
 			// SETPARAM mode 1: the gateway claims the preferred address, else a free one in the range;
 			// its status answer is handled in timerLoop_Tick
 			jCOM1939.SP_J1939(1, (int)lPreferredAddress, (int)lAddrLow, (int)lAddrHigh, GetNAME());
+		}
+
+		private bool CheckECUEntry(TextBox txtEntry, ref long lValue, long lMax, string sName)
+		{
+			long lEntry = 0;
+
+			if (long.TryParse(txtEntry.Text, out lEntry) && (lEntry >= 0) && (lEntry <= lMax))
+			{
+				lValue = lEntry;
+				UpdateNAMELabel();
+				return true;
+			}
+
+			// a bad entry gets its old value back
+			MessageBox.Show(sName + " must be 0.." + lMax.ToString() + ".", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+			txtEntry.Text = lValue.ToString();
+			return false;
+		}
+
+		private void txtPreferredAddr_Leave(object sender, System.EventArgs e)
+		{
+			CheckECUEntry(txtPreferredAddr, ref lPreferredAddress, 253, "The preferred address");
+		}
+
+		private void txtAddrLow_Leave(object sender, System.EventArgs e)
+		{
+			CheckECUEntry(txtAddrLow, ref lAddrLow, 253, "The address range low");
+		}
+
+		private void txtAddrHigh_Leave(object sender, System.EventArgs e)
+		{
+			CheckECUEntry(txtAddrHigh, ref lAddrHigh, 253, "The address range high");
+		}
+
+		// The NAME fields are checked by their bit width.
+		private void txtIdentityNumber_Leave(object sender, System.EventArgs e)
+		{
+			CheckECUEntry(txtIdentityNumber, ref lIdentityNumber, 2097151, "The identity number");
+		}
+
+		private void txtManufacturerCode_Leave(object sender, System.EventArgs e)
+		{
+			CheckECUEntry(txtManufacturerCode, ref lManufacturerCode, 2047, "The manufacturer code");
+		}
+
+		private void txtFunctionInstance_Leave(object sender, System.EventArgs e)
+		{
+			CheckECUEntry(txtFunctionInstance, ref lFunctionInstance, 31, "The function instance");
+		}
+
+		private void txtECUInstance_Leave(object sender, System.EventArgs e)
+		{
+			CheckECUEntry(txtECUInstance, ref lECUInstance, 7, "The ECU instance");
+		}
+
+		private void txtFunction_Leave(object sender, System.EventArgs e)
+		{
+			CheckECUEntry(txtFunction, ref lFunction, 255, "The function");
+		}
+
+		private void txtVehicleSystem_Leave(object sender, System.EventArgs e)
+		{
+			CheckECUEntry(txtVehicleSystem, ref lVehicleSystem, 127, "The vehicle system");
+		}
+
+		private void txtVehicleInstance_Leave(object sender, System.EventArgs e)
+		{
+			CheckECUEntry(txtVehicleInstance, ref lVehicleSystemInstance, 15, "The vehicle system instance");
+		}
+
+		private void txtIndustryGroup_Leave(object sender, System.EventArgs e)
+		{
+			CheckECUEntry(txtIndustryGroup, ref lIndustryGroup, 7, "The industry group");
+		}
+
+		private void txtArbitraryAddressCapable_Leave(object sender, System.EventArgs e)
+		{
+			CheckECUEntry(txtArbitraryAddressCapable, ref lArbitraryAddressCapable, 1, "Arbitrary address capable");
+		}
+
+		private void btnNAMEDefault_Click(object sender, System.EventArgs e)
+		{
+			SetDefaultNAME();
+			RefreshAllTabs();
+		}
+
+		public void SetDefaultNAME()
+		{
+			// the startup values of JCOMMonitorMain.cs
+			lIdentityNumber = 2097151;
+			lManufacturerCode = 2047;
+			lFunctionInstance = 0;
+			lECUInstance = 0;
+			lFunction = 255;
+			lVehicleSystem = 127;
+			lVehicleSystemInstance = 0;
+			lIndustryGroup = 0;
+			lArbitraryAddressCapable = 1;
+		}
+
+		private void TimerControl()
+		{
+			// the network scan waits SCAN_TIMEOUT ticks of timerLoop for the replies
+			if (TimerScanNetwork.bStart == true)
+			{
+				TimerScanNetwork.nCount--;
+
+				if (TimerScanNetwork.nCount <= 0)
+				{
+					TimerScanNetwork.bStart = false;
+					TimerScanNetwork.bExpired = true;
+				}
+			}
 		}
 
 		private void btnGatewayReset_Click(object sender, System.EventArgs e)
@@ -782,7 +1482,8 @@ namespace jCOM1939MonitorPro
 			btnHeartbeat.Enabled = bConnected;
 			chkACKEnable.Enabled = bConnected;
 			txtHeartbeat.Enabled = bConnected;
-			btnRecRecord.Enabled = bConnected;
+			// not while a recording runs (its Stop is enabled)
+			btnRecRecord.Enabled = bConnected && !btnRecStop.Enabled;
 		}
 
 		private void cboCANBaudRate_SelectedIndexChanged(object sender, System.EventArgs e)
@@ -2262,9 +2963,9 @@ namespace jCOM1939MonitorPro
                             double d = (double)m / 256.0;
                             string sTemp = Convert.ToString(d.ToString("###.##"));
 
-                            // Short results such as ".5" or "1.5" get a leading zero, so 0.5 km/h
-                            // shows as "0.5".
-                            if (sTemp.Length <= 3)
+                            // Results below 1 such as ".5" get a leading zero, so 0.5 km/h shows
+                            // as "0.5".
+                            if (sTemp.StartsWith("."))
                             {
                                 sTemp = "0" + sTemp;
                             }
