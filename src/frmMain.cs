@@ -389,35 +389,21 @@ namespace jCOM1939MonitorPro
 			}
 		}
 
-		private bool CheckFilterEntry(out long lPGN)
-		{
-			// a PGN is 0..262143
-			if ((long.TryParse(txtFilterEntry.Text, out lPGN) == false) || (lPGN < 0) || (lPGN > 262143))
-			{
-				MessageBox.Show("The PGN must be 0..262143.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-				txtFilterEntry.Text = "0";
-				return false;
-			}
-
-			return true;
-		}
-
 		private void txtFilterEntry_Leave(object sender, System.EventArgs e)
 		{
-			long lPGN;
-
-			CheckFilterEntry(out lPGN);
+			CheckEntry(txtFilterEntry, "PGN", 262143, "0");
 		}
 
 		private void btnFilterSave_Click(object sender, System.EventArgs e)
 		{
-			long lPGN;
 			int n = 0;
 
-			if (CheckFilterEntry(out lPGN) == false)
+			if (CheckEntry(txtFilterEntry, "PGN", 262143, "0") == false)
 			{
 				return;
 			}
+
+			long lPGN = Convert.ToInt64(txtFilterEntry.Text);
 
 			// a PGN already in the table is updated, else it is added at the end
 			for (n = 0; n < nFilterEntries; n++)
@@ -828,7 +814,7 @@ namespace jCOM1939MonitorPro
 			btnRequest.Enabled = bEnable;
 		}
 
-		private void CheckTxEntry(TextBox txtEntry, string sName, int nMax, string sStartValue)
+		private bool CheckEntry(TextBox txtEntry, string sName, int nMax, string sStartValue)
 		{
 			int nValue = -1;
 
@@ -837,27 +823,30 @@ namespace jCOM1939MonitorPro
 			{
 				MessageBox.Show("The " + sName + " must be 0.." + nMax.ToString() + ".", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 				txtEntry.Text = sStartValue;
+				return false;
 			}
+
+			return true;
 		}
 
 		private void txtTxPGN_Leave(object sender, System.EventArgs e)
 		{
-			CheckTxEntry(txtTxPGN, "PGN", 262143, "65280");
+			CheckEntry(txtTxPGN, "PGN", 262143, "65280");
 		}
 
 		private void txtTxDA_Leave(object sender, System.EventArgs e)
 		{
-			CheckTxEntry(txtTxDA, "destination address", 255, "255");
+			CheckEntry(txtTxDA, "destination address", 255, "255");
 		}
 
 		private void txtTxPriority_Leave(object sender, System.EventArgs e)
 		{
-			CheckTxEntry(txtTxPriority, "priority", 7, "6");
+			CheckEntry(txtTxPriority, "priority", 7, "6");
 		}
 
 		private void txtTxInterval_Leave(object sender, System.EventArgs e)
 		{
-			CheckTxEntry(txtTxInterval, "interval", 65535, "0");
+			CheckEntry(txtTxInterval, "interval", 65535, "0");
 		}
 
 		private void txtTxData_Leave(object sender, System.EventArgs e)
@@ -923,21 +912,15 @@ namespace jCOM1939MonitorPro
 			return false;
 		}
 
+		private bool bFctDisplayTX(bool bDisplay)
+		{
+			// the master radio buttons override the display flag of the entry
+			return rbEnableAll.Checked || ((rbDisableAll.Checked == false) && bDisplay);
+		}
+
 		private void TransmitOnce(TransmitData pEntry)
 		{
-			bool bDisplayTX = pEntry.bDisplay;
-
-			// the master radio buttons override the display flag of the entry
-			if (rbDisableAll.Checked == true)
-			{
-				bDisplayTX = false;
-			}
-			else if (rbEnableAll.Checked == true)
-			{
-				bDisplayTX = true;
-			}
-
-			jCOM1939.TX_J1939(pEntry.lPGN, pEntry.cDestAddr, nJ1939NegotiatedAddress, pEntry.cPriority, pEntry.pData, pEntry.nDataLen, bDisplayTX);
+			jCOM1939.TX_J1939(pEntry.lPGN, pEntry.cDestAddr, nJ1939NegotiatedAddress, pEntry.cPriority, pEntry.pData, pEntry.nDataLen, bFctDisplayTX(pEntry.bDisplay));
 		}
 
 		private void btnTxSave_Click(object sender, System.EventArgs e)
@@ -1397,15 +1380,8 @@ namespace jCOM1939MonitorPro
 
 		private void txtHeartbeat_Leave(object sender, System.EventArgs e)
 		{
-			int nInterval = -1;
-
-			// the heartbeat interval is 0..65535 ms
-			if ((int.TryParse(txtHeartbeat.Text, out nInterval) == false) || (nInterval < 0) || (nInterval > 65535))
-			{
-				MessageBox.Show("The heartbeat interval must be 0..65535 ms.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-				// back to the gateway's heartbeat after a reset
-				txtHeartbeat.Text = "1000";
-			}
+			// in ms; a bad entry goes back to the gateway's heartbeat after a reset
+			CheckEntry(txtHeartbeat, "heartbeat interval", 65535, "1000");
 		}
 
 		private void UpdateGatewayLog(string sText)
@@ -2520,9 +2496,7 @@ namespace jCOM1939MonitorPro
 			// the others take it at their next send
 			if ((nJ1939NegotiatedAddress != 0xFE) && (pTransmitPGNs[n].nInterval > 0))
 			{
-				bool bDisplayTX = rbEnableAll.Checked || ((rbDisableAll.Checked == false) && pTransmitPGNs[n].bDisplay);
-
-				jCOM1939.TXP_J1939(pTransmitPGNs[n].lPGN, pTransmitPGNs[n].cDestAddr, nJ1939NegotiatedAddress, pTransmitPGNs[n].cPriority, pTransmitPGNs[n].pData, pTransmitPGNs[n].nDataLen, pTransmitPGNs[n].nInterval, bDisplayTX);
+				jCOM1939.TXP_J1939(pTransmitPGNs[n].lPGN, pTransmitPGNs[n].cDestAddr, nJ1939NegotiatedAddress, pTransmitPGNs[n].cPriority, pTransmitPGNs[n].pData, pTransmitPGNs[n].nDataLen, pTransmitPGNs[n].nInterval, bFctDisplayTX(pTransmitPGNs[n].bDisplay));
 			}
 		}
 
