@@ -3,7 +3,7 @@ using System.IO.Ports;
 
 namespace jCOM1939MonitorPro
 {
-	// The serial port that leads to the gateway board (see shared/gateway-protocol.md).
+	// The serial port that leads to the gateway board (its frames: jCOM1939.cs).
 	internal class COMPort
 	{
 		// The port opened last, kept in the ini file by SessionFile

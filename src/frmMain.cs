@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.IO.Ports;
 using System.Management;   // must add reference
 using System.Threading;
-using System.Linq;
 
 namespace jCOM1939MonitorPro
 {								 
@@ -2320,6 +2319,19 @@ namespace jCOM1939MonitorPro
 			cboBox.SelectedIndex = cboBox.Items.IndexOf(sChosen);
 		}
 
+		private string[] sFctNumbers(int nCount)
+		{
+			// the items "1" .. nCount
+			string[] sItems = new string[nCount];
+
+			for (int n = 0; n < nCount; n++)
+			{
+				sItems[n] = (n + 1).ToString();
+			}
+
+			return sItems;
+		}
+
 		private Control GroupControl(string sName, int nGroup)
 		{
 			// a control of the group nGroup (1..4), e.g. "trackBar" and 2 give trackBar2
@@ -2354,13 +2366,13 @@ namespace jCOM1939MonitorPro
 			if (nStep == 0)
 			{
 				// the start byte: 1..DataLen
-				FillBox(cboStartPosition, Enumerable.Range(1, nDataLen).Select(n => n.ToString()).ToArray());
+				FillBox(cboStartPosition, sFctNumbers(nDataLen));
 			}
 
 			if (nStep <= 1)
 			{
 				// the length: 1..4 bytes that fit from the start byte
-				FillBox(cboLength, Enumerable.Range(1, (cboStartPosition.SelectedIndex < 0) ? 0 : Math.Min(4, nDataLen - cboStartPosition.SelectedIndex)).Select(n => n.ToString()).ToArray());
+				FillBox(cboLength, sFctNumbers((cboStartPosition.SelectedIndex < 0) ? 0 : Math.Min(4, nDataLen - cboStartPosition.SelectedIndex)));
 			}
 
 			int nStartPos = cboStartPosition.SelectedIndex + 1;

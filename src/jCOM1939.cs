@@ -2,8 +2,10 @@ using System;
 
 namespace jCOM1939MonitorPro
 {
-	// The gateway link of shared/gateway-protocol.md: every command goes out as one frame
-	// 0xC0 LEN ID DATA CHK (stuffed), and RX_J1939 takes the gateway's frames one at a time.
+	// The gateway link: every command goes out as one frame 0xC0 LEN ID DATA CHK, and RX_J1939
+	// takes the gateway's frames one at a time. LEN counts ID and DATA; CHK makes the sum of LEN,
+	// ID, DATA and CHK 0 (mod 256); after the 0xC0, 0xC0 is sent as 0xDB 0xDC and 0xDB as
+	// 0xDB 0xDD; numbers are little-endian, a PGN 3 bytes.
 	// While COMPort is closed, commands are dropped and RX_J1939 returns 1.
 	internal static class jCOM1939
 	{

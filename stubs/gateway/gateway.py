@@ -1,7 +1,7 @@
 #!/usr/bin/env python3
 # Stand-in for the gateway board, not the real device: part of stubs/gateway.
 #
-# Plays the J1939 gateway of shared/gateway-protocol.md on a serial line (one end of the
+# Plays the J1939 gateway that src/jCOM1939.cs speaks to on a serial line (one end of the
 # pseudo-terminal pair that run.sh makes), with a simulated CAN bus made of --node and
 # --traffic. It answers only from what it is sent and from its arguments.
 #
