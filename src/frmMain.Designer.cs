@@ -3033,13 +3033,13 @@ namespace jCOM1939MonitorPro
 			// 
 			// columnHeader16
 			// 
-			this.columnHeader16.Text = "Veh. Sys.";
-			this.columnHeader16.Width = 80;
+			this.columnHeader16.Text = "Veh.Sys.Inst.";
+			this.columnHeader16.Width = 110;
 			// 
 			// columnHeader17
 			// 
-			this.columnHeader17.Text = "Veh.Sys.Inst.";
-			this.columnHeader17.Width = 110;
+			this.columnHeader17.Text = "Veh. Sys.";
+			this.columnHeader17.Width = 80;
 			// 
 			// columnHeader18
 			// 

@@ -482,19 +482,6 @@ namespace jCOM1939MonitorPro
 				{
 					if (pTransmitPGNs[n].nRow == nRow)
 					{
-						string sData = "";
-						for (int k = 0; k < pTransmitPGNs[n].nDataLen; k++)
-						{
-							if (SessionFile.nDisplayData == 0)
-							{
-								sData += pTransmitPGNs[n].pData[k].ToString() + " ";
-							}
-							else
-							{
-								sData += pTransmitPGNs[n].pData[k].ToString("X2") + "h ";
-							}
-						}
-
 						string sInterval = pTransmitPGNs[n].nInterval.ToString();
 						if (pTransmitPGNs[n].nInterval == 0)
 						{
@@ -505,7 +492,7 @@ namespace jCOM1939MonitorPro
 							sInterval = "On Request";
 						}
 
-						ListViewItem lItem = new ListViewItem(new string[] { pTransmitPGNs[n].lPGN.ToString(), pTransmitPGNs[n].cDestAddr.ToString(), pTransmitPGNs[n].cPriority.ToString(), pTransmitPGNs[n].nDataLen.ToString(), sData.Trim(), sInterval, pTransmitPGNs[n].bDisplay ? "Yes" : "No", pTransmitPGNs[n].sDescription });
+						ListViewItem lItem = new ListViewItem(new string[] { pTransmitPGNs[n].lPGN.ToString(), pTransmitPGNs[n].cDestAddr.ToString(), pTransmitPGNs[n].cPriority.ToString(), pTransmitPGNs[n].nDataLen.ToString(), sFctTxData(n), sInterval, pTransmitPGNs[n].bDisplay ? "Yes" : "No", pTransmitPGNs[n].sDescription });
 						lItem.Tag = n;
 						listViewTransmit.Items.Add(lItem);
 
@@ -517,6 +504,26 @@ namespace jCOM1939MonitorPro
 					}
 				}
 			}
+		}
+
+		private string sFctTxData(int n)
+		{
+			// the data of the entry n, decimal or hex as the data view is set
+			string sData = "";
+
+			for (int k = 0; k < pTransmitPGNs[n].nDataLen; k++)
+			{
+				if (SessionFile.nDisplayData == 0)
+				{
+					sData += pTransmitPGNs[n].pData[k].ToString() + " ";
+				}
+				else
+				{
+					sData += pTransmitPGNs[n].pData[k].ToString("X2") + "h ";
+				}
+			}
+
+			return sData.Trim();
 		}
 
 		public bool SaveTransmitData(long lPGN, byte cDestAddr, byte cPriority, int nInterval, byte[] pData, int nDataLen, string sDescription, bool bDisplay, ref int nRow)
@@ -845,7 +852,8 @@ namespace jCOM1939MonitorPro
 
 		private void txtTxInterval_Leave(object sender, System.EventArgs e)
 		{
-			CheckEntry(txtTxInterval, "interval", 65535, "0");
+			// the range that CheckTxDataEntries takes (Int16)
+			CheckEntry(txtTxInterval, "interval", 32767, "0");
 		}
 
 		private void txtTxData_Leave(object sender, System.EventArgs e)
@@ -880,10 +888,14 @@ namespace jCOM1939MonitorPro
 
 		private void cboRate_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			// Manually: interval 0, Interval: the typed ms, On Request: -1
+			// Manually: interval 0, Interval: the ms to be typed, On Request: -1
 			if (cboRate.SelectedIndex == 0)
 			{
 				txtTxInterval.Text = "0";
+			}
+			else if (cboRate.SelectedIndex == 1)
+			{
+				txtTxInterval.Text = "";
 			}
 			else if (cboRate.SelectedIndex == 2)
 			{
@@ -1003,8 +1015,7 @@ namespace jCOM1939MonitorPro
 				txtTxPGN.Text = pTransmitPGNs[n].lPGN.ToString();
 				txtTxDA.Text = pTransmitPGNs[n].cDestAddr.ToString();
 				txtTxPriority.Text = pTransmitPGNs[n].cPriority.ToString();
-				// the data as the list shows it
-				txtTxData.Text = listViewTransmit.SelectedItems[0].SubItems[4].Text;
+				txtTxData.Text = sFctTxData(n);
 				txtTxDescr.Text = pTransmitPGNs[n].sDescription;
 				chkDisplay.Checked = pTransmitPGNs[n].bDisplay;
 
@@ -2480,6 +2491,8 @@ namespace jCOM1939MonitorPro
 
 		private void timerSubmit_Tick(object sender, System.EventArgs e)
 		{
+			bool bWritten = false;
+
 			for (int n = 0; n < 4; n++)
 			{
 				if (pPGNByteSubmit[n].bChanged == true)
@@ -2491,6 +2504,7 @@ namespace jCOM1939MonitorPro
 					}
 					pPGNByteSubmit[n].bChanged = false;
 					ResendTransmitEntry(pPGNByteSubmit[n].nPGNIndex);
+					bWritten = true;
 				}
 
 				if (pPGNBitSubmit[n].bChanged == true)
@@ -2498,7 +2512,14 @@ namespace jCOM1939MonitorPro
 					pTransmitPGNs[pPGNBitSubmit[n].nPGNIndex].pData[pPGNBitSubmit[n].nStartPos - 1] = pPGNBitSubmit[n].nData;
 					pPGNBitSubmit[n].bChanged = false;
 					ResendTransmitEntry(pPGNBitSubmit[n].nPGNIndex);
+					bWritten = true;
 				}
+			}
+
+			if (bWritten == true)
+			{
+				// the Transmit list, and the fields of its selected entry, show the new data
+				RefreshTransmitList((listViewTransmit.SelectedItems.Count > 0) ? pTransmitPGNs[(int)listViewTransmit.SelectedItems[0].Tag].nRow : -1);
 			}
 		}
 

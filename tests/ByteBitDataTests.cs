@@ -82,6 +82,15 @@ namespace jCOM1939MonitorPro.Tests
 					Get<CheckBox>(f, "chkBit18").Checked = true;
 					Assert.Equal("0x81 / 129d", Get<Label>(f, "lblBit1").Text);
 					Assert.True(LoopedData(f, "01h 81h 03h 04h 05h 06h 07h 08h"), "looped frames do not carry the new byte");
+
+					// the Transmit tab shows the live data, and its Save keeps it
+					ListView listViewTransmit = Get<ListView>(f, "listViewTransmit");
+					Get<TabControl>(f, "tabControl").SelectedTab = Get<TabPage>(f, "tabTransmit");
+					listViewTransmit.Items[0].Selected = true;
+					Assert.Equal("01h 81h 03h 04h 05h 06h 07h 08h", listViewTransmit.Items[0].SubItems[4].Text);
+					Assert.Equal("01h 81h 03h 04h 05h 06h 07h 08h", Get<TextBox>(f, "txtTxData").Text);
+					Invoke(f, "btnTxSave_Click");
+					Assert.Equal(0x81, frmMain.pTransmitPGNs[0].pData[1]);
 				}
 				finally
 				{

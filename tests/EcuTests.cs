@@ -146,7 +146,9 @@ namespace jCOM1939MonitorPro.Tests
 					Assert.Equal("0", lItem.SubItems[2].Text);
 					Assert.Equal("1", lItem.SubItems[3].Text);
 					Assert.Equal("2", lItem.SubItems[4].Text);
+					Assert.Equal("Veh.Sys.Inst.", listViewScanNetwork.Columns[4].Text);
 					Assert.Equal("1", lItem.SubItems[5].Text);
+					Assert.Equal("Veh. Sys.", listViewScanNetwork.Columns[5].Text);
 					Assert.Equal("4", lItem.SubItems[6].Text);
 				}
 				finally

@@ -208,10 +208,19 @@ namespace jCOM1939MonitorPro.Tests
 					Connect(f, gw);
 					Assert.True(WaitFor(() => Rows(f, "65280") == 1 && Rows(f, "61444") == 1), "no rows");
 					C1FlexGridClassic grid = Get<C1FlexGridClassic>(f, "c1FlexGridReceive");
-					grid.Row = grid.get_TextMatrix(1, 4).Trim().StartsWith("61444") ? 1 : 2;
+					ListView listViewFilter = Get<ListView>(f, "listViewFilter");
+
+					// after Clear the cursor stands on the first data row
+					Invoke(f, "btnClearReceiveList_Click");
+					Assert.True(WaitFor(() => Rows(f, "65280") == 1 && Rows(f, "61444") == 1), "no rows after Clear");
+					string sFirst = grid.get_TextMatrix(1, 4).Trim().Split(' ')[0];
 					Invoke(f, "btnAddToFilter_Click");
-					Assert.Equal("61444", Get<ListView>(f, "listViewFilter").Items[0].Text);
-					Assert.Single(Get<ListView>(f, "listViewFilter").Items);
+					Assert.Equal(sFirst, listViewFilter.Items[0].Text);
+
+					grid.Row = 2;
+					Invoke(f, "btnAddToFilter_Click");
+					Assert.Equal(2, listViewFilter.Items.Count);
+					Assert.Equal(sFirst == "61444" ? "65280" : "61444", listViewFilter.Items[1].Text);
 					Assert.True(Get<RadioButton>(f, "rbFilterPassAll").Checked);
 				}
 				finally

@@ -172,11 +172,21 @@ namespace jCOM1939MonitorPro.Tests
 		}
 
 		[Fact]
-		public void DataWithAByteOver255OrNineBytesIsRefused()
+		public void DataWithAByteOver255OrNineBytesOrAnIntervalOver32767IsRefused()
 		{
 			frmMain f = NewForm();
 			try
 			{
+				// Interval after On Request: the box waits for the ms, which Save takes as Int16
+				ComboBox cboRate = Get<ComboBox>(f, "cboRate");
+				TextBox txtTxInterval = Get<TextBox>(f, "txtTxInterval");
+				cboRate.SelectedIndex = 2;
+				cboRate.SelectedIndex = 1;
+				Assert.Equal("", txtTxInterval.Text);
+				txtTxInterval.Text = "40000";
+				Assert.Single(AnswerDialogs(() => Invoke(f, "txtTxInterval_Leave")));
+				Assert.Equal("0", txtTxInterval.Text);
+
 				TextBox txtTxData = Get<TextBox>(f, "txtTxData");
 				txtTxData.Text = "1Fh 255";
 				Assert.Empty(AnswerDialogs(() => Invoke(f, "txtTxData_Leave")));

@@ -83,7 +83,12 @@ namespace C1.Win.C1FlexGrid
 					{
 						pCells.Add(new string[nCols]);
 					}
-					if (nRow >= value)
+					if (value > FixedRows)
+					{
+						// the cursor stays on a data row while there are any, the first one by default
+						nRow = Math.Max(FixedRows, Math.Min(nRow, value - 1));
+					}
+					else if (nRow >= value)
 					{
 						nRow = value - 1;
 					}
