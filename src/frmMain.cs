@@ -75,10 +75,23 @@ namespace jCOM1939MonitorPro
 				else if (dResult == DialogResult.Yes)
 				{
 					saveToolStripMenuItem_Click(sender, e);
+
+					// not saved after all (Cancel in the Save dialog): the window stays open
+					if (SessionFile.bFctCompareAppSettings() == true)
+					{
+						e.Cancel = true;
+						return;
+					}
 				}
 			}
 
 			SessionFile.bFctWriteIniFile(sIniFileName());
+
+			// a recording is ended as Stop ends it
+			if (btnRecStop.Enabled == true)
+			{
+				btnRecStop_Click(sender, e);
+			}
 
 			// stop the link
 			if (btnStop.Enabled == true)
@@ -1191,6 +1204,7 @@ namespace jCOM1939MonitorPro
 				// monitoring only: the gateway listens and holds no address
 				jCOM1939.SP_J1939(0, (int)lPreferredAddress, (int)lAddrLow, (int)lAddrHigh, GetNAME());
 				EnableECUSetup(false);
+				ClearClaimedAddress();
 			}
 		}
 
@@ -1327,6 +1341,11 @@ namespace jCOM1939MonitorPro
 		{
 			bGatewayResetAtProgramStart = true;
 
+			// the form as the board is after the reset: all PGNs pass, no ACK, listen only, no address
+			rbFilterPassAll.Checked = true;
+			chkACKEnable.Checked = false;
+			rbListenOnly.Checked = true;
+
 			jCOM1939.RESET_J1939((int)lCANBaudrateIndex);
 
 			// tell the gateway to lock all addresses (otherwise Address Claim will take to long)
@@ -1441,6 +1460,13 @@ namespace jCOM1939MonitorPro
 			COMPort.Close();
 
 			// no address without a link
+			ClearClaimedAddress();
+			EnableConnected(false);
+		}
+
+		private void ClearClaimedAddress()
+		{
+			// Transmit, Request and Scan wait for a claimed address
 			nJ1939NegotiatedAddress = 0xFE;
 			lblClaimedAddr.Text = "";
 			TabEnableTransmit(false, false, false, false);
@@ -1449,7 +1475,6 @@ namespace jCOM1939MonitorPro
 			btnScanNetwork.Enabled = false;
 			lblScanStatus.Text = "Not Available.";
 			lblScanStatus.ForeColor = Color.Red;
-			EnableConnected(false);
 		}
 
 		private void EnableConnected(bool bConnected)

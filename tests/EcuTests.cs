@@ -29,6 +29,13 @@ namespace jCOM1939MonitorPro.Tests
 					Assert.True(Get<Button>(f, "btnRequest").Enabled);
 					Assert.True(Get<Button>(f, "btnScanNetwork").Enabled);
 					Assert.Equal("128", Get<Label>(f, "lblTxECUAddress").Text);
+
+					// Monitoring Mode takes the address from the Transmit and Network tabs
+					Get<RadioButton>(f, "rbListenOnly").Checked = true;
+					Assert.Equal("Not Available.", Get<Label>(f, "lblTxECUAddress").Text);
+					Assert.Equal("Not Available.", Get<Label>(f, "lblScanStatus").Text);
+					Assert.False(Get<Button>(f, "btnRequest").Enabled);
+					Assert.False(Get<Button>(f, "btnScanNetwork").Enabled);
 				}
 				finally
 				{

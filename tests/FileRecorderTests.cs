@@ -32,13 +32,14 @@ namespace jCOM1939MonitorPro.Tests
 
 					Invoke(f, "btnRecPause_Click");
 					Assert.True(WaitFor(() => frmMain.nRecordings >= nPaused + 3), "not resumed");
-					Invoke(f, "btnRecStop_Click");
+					Assert.Equal(frmMain.nRecordings.ToString(), Get<Label>(f, "lblRecordings").Text);
 
+					// closing the program ends the recording as Stop does
+					Close(f);
 					string[] pLines = File.ReadAllLines(Path.Combine(sDir, "rec.csv"));
 					Assert.Equal("M,PGN,SA,DA,P,LEN,DATA,DESCR", pLines[0]);
 					Assert.Equal(frmMain.nRecordings + 1, pLines.Length);
 					Assert.All(pLines.Skip(1), s => Assert.Equal("RX,61444,0,255,3,8,F0 A0 A0 E0 2E 00 F0 A0,-", s));
-					Assert.Equal(frmMain.nRecordings.ToString(), Get<Label>(f, "lblRecordings").Text);
 				}
 				finally
 				{
@@ -65,6 +66,10 @@ namespace jCOM1939MonitorPro.Tests
 				f.SaveTransmitData(61444, 255, 3, 100, new byte[] { 0xAB, 0xCD }, 2, "EEC1", true, ref nRow);
 				string sSettings = Settings();
 				Assert.NotEmpty(ClosePrompts(f));
+
+				// Yes at the prompt, then the Save dialog closed unsaved: the window stays open
+				Assert.Equal(2, AnswerDialogs(() => f.Close(), DialogResult.Yes).Count);
+				Assert.False(f.IsDisposed);
 
 				InFileDialog(() => Invoke(f, "saveAsToolStripMenuItem_Click"), sFile);
 				Assert.Empty(ClosePrompts(f));

@@ -27,6 +27,15 @@ namespace jCOM1939MonitorPro.Tests
 					Assert.True(Get<Button>(f, "btnStop").Enabled);
 					Assert.True(Get<ComboBox>(f, "cboCANBaudRate").Enabled);
 
+					// a new CAN baud rate resets the gateway: the form shows the board as a reset leaves it
+					Get<CheckBox>(f, "chkACKEnable").Checked = true;
+					Get<RadioButton>(f, "rbFilterTable").Checked = true;
+					Get<RadioButton>(f, "rbFullNetworkComm").Checked = true;
+					Get<ComboBox>(f, "cboCANBaudRate").SelectedIndex = 1;
+					Assert.True(Get<RadioButton>(f, "rbFilterPassAll").Checked);
+					Assert.False(Get<CheckBox>(f, "chkACKEnable").Checked);
+					Assert.True(Get<RadioButton>(f, "rbListenOnly").Checked);
+
 					Invoke(f, "btnStop_Click");
 					Assert.False(Get<Button>(f, "btnStop").Enabled);
 					Assert.True(Get<Button>(f, "btnStart").Enabled);

@@ -44,6 +44,10 @@ namespace jCOM1939MonitorPro.Tests
 		// Closes the form without the unsaved-changes prompt.
 		public static void Close(frmMain f)
 		{
+			if (f.IsDisposed)
+			{
+				return;
+			}
 			Invoke(AppType("SessionFile"), "SubCopyAppSettings");
 			f.Close();
 			f.Dispose();
