@@ -2544,7 +2544,12 @@ namespace jCOM1939MonitorPro
 			if (bWritten == true)
 			{
 				// the Transmit list, and the fields of its selected entry, show the new data
-				RefreshTransmitList((listViewTransmit.SelectedItems.Count > 0) ? pTransmitPGNs[(int)listViewTransmit.SelectedItems[0].Tag].nRow : -1);
+				foreach (ListViewItem lItem in listViewTransmit.Items)
+				{
+					lItem.SubItems[4].Text = sFctTxData((int)lItem.Tag);
+				}
+
+				listViewTransmit_SelectedIndexChanged(sender, e);
 			}
 		}
 

@@ -14,6 +14,7 @@ namespace jCOM1939MonitorPro.Tests
 			EcuTests.Claim(f, gw);
 			int nRow = 0;
 			Assert.True((bool)Invoke(f, "SaveTransmitData", 65280L, (byte)255, (byte)6, 100, new byte[] { 1, 2, 3, 4, 5, 6, 7, 8 }, 8, "Test", true, nRow));
+			f.RefreshTransmitList(nRow);
 			Set(AppType("SessionFile"), "nDisplayData", 1);
 			TabControl tabControl = Get<TabControl>(f, "tabControl");
 			tabControl.SelectedTab = Get<TabPage>(f, sTab);

@@ -156,6 +156,8 @@ namespace C1.Win.C1FlexGrid
 					Cols = Convert.ToInt32(sHead[0]);
 					FixedRows = Convert.ToInt32(sHead[1]);
 					FixedCols = Convert.ToInt32(sHead[2]);
+					// the cursor on the first data row of the new layout
+					nRow = Math.Min(FixedRows, Rows - 1);
 					if (nColumns < 0)
 					{
 						return;
