@@ -2543,13 +2543,16 @@ namespace jCOM1939MonitorPro
 
 			if (bWritten == true)
 			{
-				// the Transmit list, and the fields of its selected entry, show the new data
+				// the Transmit list, and the Data field of its selected entry, show the new data
 				foreach (ListViewItem lItem in listViewTransmit.Items)
 				{
 					lItem.SubItems[4].Text = sFctTxData((int)lItem.Tag);
-				}
 
-				listViewTransmit_SelectedIndexChanged(sender, e);
+					if (lItem.Selected == true)
+					{
+						txtTxData.Text = lItem.SubItems[4].Text;
+					}
+				}
 			}
 		}
 
