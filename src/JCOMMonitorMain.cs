@@ -157,11 +157,12 @@ namespace jCOM1939MonitorPro
 	internal class Recorder
 	{
 		private static System.IO.StreamWriter		myFile;
+		private static bool							bTimeColumn;
 
 		public const string sDefaultRecFileName		= "jCOM1939-Rec";
 		public const string sRecFileExtension		= ".csv";
 		public const string CSVHeader				= "M,PGN,SA,DA,P,LEN,DATA,DESCR";
-		public const string CSVHeader1				= "TIME,M,PGN,DA,SA,P,LEN,DATA,DESCR";
+		public const string CSVHeader1				= "TIME,M,PGN,SA,DA,P,LEN,DATA,DESCR";
 
 		public struct J1939DataFrame
 		{
@@ -173,6 +174,7 @@ namespace jCOM1939MonitorPro
 			public int			nDataLen;
 			public byte[]		pData;
 			public string		sDescription;
+			public DateTime		dtTime;
 		}
 		
 		/// <summary>
@@ -201,8 +203,9 @@ namespace jCOM1939MonitorPro
 			{
 				myFile = new System.IO.StreamWriter(sFileName);
 				// The header is chosen once, when the file is created, from the RTC state at that
-				// moment.
-				if (frmMain.bRTCPresent)
+				// moment; the rows keep to it.
+				bTimeColumn = frmMain.bRTCPresent;
+				if (bTimeColumn)
 				{
 					myFile.WriteLine(CSVHeader1);
 				}
@@ -256,6 +259,12 @@ namespace jCOM1939MonitorPro
 				{
 					temp = "";
 				
+					// Time of reception, under the TIME column
+					if (bTimeColumn)
+					{
+						temp += pJ1939DataFrames[nJ1939DataFrames].dtTime.ToString("yyyy-MM-dd HH:mm:ss.fff") + ",";
+					}
+
 					// General packet info
 					temp += pJ1939DataFrames[nJ1939DataFrames].sModus + "," +
 						pJ1939DataFrames[nJ1939DataFrames].lPGN + "," +

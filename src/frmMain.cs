@@ -1571,6 +1571,7 @@ namespace jCOM1939MonitorPro
 								   Recorder.pJ1939DataFrames[Recorder.nJ1939DataFrameEntries].sModus = "TX";
 							 // Copy frame PGN and Data to frame pointer
 							 Recorder.pJ1939DataFrames[Recorder.nJ1939DataFrameEntries].lPGN = lPGN;
+							 Recorder.pJ1939DataFrames[Recorder.nJ1939DataFrameEntries].dtTime = DateTime.Now;
 							 Recorder.pJ1939DataFrames[Recorder.nJ1939DataFrameEntries].nDest = nDA;
 							 Recorder.pJ1939DataFrames[Recorder.nJ1939DataFrameEntries].nSrc = nSA;
 							 Recorder.pJ1939DataFrames[Recorder.nJ1939DataFrameEntries].nPriority = nPrio;

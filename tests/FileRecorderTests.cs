@@ -49,6 +49,33 @@ namespace jCOM1939MonitorPro.Tests
 		}
 
 		[Fact]
+		public void WithTheRealTimeClockEveryRowBeginsWithItsTimeUnderTheHeader()
+		{
+			string sDir = TempDir();
+			File.WriteAllText(Path.Combine(sDir, "traffic.txt"), "50 61444 0 255 3 0xF0 0xA0\n");
+			using (Gateway gw = new Gateway("--traffic", Path.Combine(sDir, "traffic.txt")))
+			{
+				frmMain f = NewForm();
+				try
+				{
+					frmMain.bRTCPresent = true;
+					Connect(f, gw);
+					InFileDialog(() => Invoke(f, "btnRecRecord_Click"), Path.Combine(sDir, "rec.csv"));
+					Assert.True(WaitFor(() => frmMain.nRecordings >= 2), "nothing recorded");
+					Invoke(f, "btnRecStop_Click");
+
+					string[] pLines = File.ReadAllLines(Path.Combine(sDir, "rec.csv"));
+					Assert.Equal("TIME,M,PGN,SA,DA,P,LEN,DATA,DESCR", pLines[0]);
+					Assert.All(pLines.Skip(1), s => Assert.Matches(@"^\d{4}-\d\d-\d\d \d\d:\d\d:\d\d\.\d{3},RX,61444,0,255,3,2,F0 A0,-$", s));
+				}
+				finally
+				{
+					Close(f);
+				}
+			}
+		}
+
+		[Fact]
 		public void SaveAsNewOpenRoundTripTheSettingsAndOnlyEditsAskToSave()
 		{
 			string sFile = Path.Combine(TempDir(), "session.ini");
