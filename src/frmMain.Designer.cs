@@ -930,7 +930,7 @@ namespace jCOM1939MonitorPro
 			// label20
 			// 
 			this.label20.AutoSize = true;
-			this.label20.Location = new System.Drawing.Point(115, VIEWCOL_Receive_Descr);
+			this.label20.Location = new System.Drawing.Point(115, 10);
 			this.label20.Name = "label20";
 			this.label20.Size = new System.Drawing.Size(63, 13);
 			this.label20.TabIndex = 9;
@@ -950,7 +950,7 @@ namespace jCOM1939MonitorPro
 			// label21
 			// 
 			this.label21.AutoSize = true;
-			this.label21.Location = new System.Drawing.Point(6, VIEWCOLCOUNT_Receive);
+			this.label21.Location = new System.Drawing.Point(6, 11);
 			this.label21.Name = "label21";
 			this.label21.Size = new System.Drawing.Size(33, 13);
 			this.label21.TabIndex = 7;
@@ -1012,7 +1012,7 @@ namespace jCOM1939MonitorPro
 			// label16
 			// 
 			this.label16.AutoSize = true;
-			this.label16.Location = new System.Drawing.Point(595, VIEWCOL_Receive_Descr);
+			this.label16.Location = new System.Drawing.Point(595, 10);
 			this.label16.Name = "label16";
 			this.label16.Size = new System.Drawing.Size(97, 13);
 			this.label16.TabIndex = 38;
@@ -1047,7 +1047,7 @@ namespace jCOM1939MonitorPro
 			// 
 			this.lblTxECUAddress.AutoSize = true;
 			this.lblTxECUAddress.ForeColor = System.Drawing.Color.Red;
-			this.lblTxECUAddress.Location = new System.Drawing.Point(287, VIEWCOL_Receive_Descr);
+			this.lblTxECUAddress.Location = new System.Drawing.Point(287, 10);
 			this.lblTxECUAddress.Name = "lblTxECUAddress";
 			this.lblTxECUAddress.Size = new System.Drawing.Size(73, 13);
 			this.lblTxECUAddress.TabIndex = 35;
@@ -1056,7 +1056,7 @@ namespace jCOM1939MonitorPro
 			// label35
 			// 
 			this.label35.AutoSize = true;
-			this.label35.Location = new System.Drawing.Point(217, VIEWCOL_Receive_Descr);
+			this.label35.Location = new System.Drawing.Point(217, 10);
 			this.label35.Name = "label35";
 			this.label35.Size = new System.Drawing.Size(73, 13);
 			this.label35.TabIndex = 34;
@@ -1168,7 +1168,7 @@ namespace jCOM1939MonitorPro
 			// label7
 			// 
 			this.label7.AutoSize = true;
-			this.label7.Location = new System.Drawing.Point(VIEWCOLCOUNT_Receive, 66);
+			this.label7.Location = new System.Drawing.Point(11, 66);
 			this.label7.Name = "label7";
 			this.label7.Size = new System.Drawing.Size(41, 13);
 			this.label7.TabIndex = 28;
@@ -1187,7 +1187,7 @@ namespace jCOM1939MonitorPro
 			// label8
 			// 
 			this.label8.AutoSize = true;
-			this.label8.Location = new System.Drawing.Point(806, VIEWCOL_Receive_Descr);
+			this.label8.Location = new System.Drawing.Point(806, 10);
 			this.label8.Name = "label8";
 			this.label8.Size = new System.Drawing.Size(79, 13);
 			this.label8.TabIndex = 26;
@@ -1205,7 +1205,7 @@ namespace jCOM1939MonitorPro
 			// label25
 			// 
 			this.label25.AutoSize = true;
-			this.label25.Location = new System.Drawing.Point(VIEWCOLCOUNT_Receive, 37);
+			this.label25.Location = new System.Drawing.Point(11, 37);
 			this.label25.Name = "label25";
 			this.label25.Size = new System.Drawing.Size(36, 13);
 			this.label25.TabIndex = 24;
@@ -1224,7 +1224,7 @@ namespace jCOM1939MonitorPro
 			// label26
 			// 
 			this.label26.AutoSize = true;
-			this.label26.Location = new System.Drawing.Point(503, VIEWCOL_Receive_Descr);
+			this.label26.Location = new System.Drawing.Point(503, 10);
 			this.label26.Name = "label26";
 			this.label26.Size = new System.Drawing.Size(41, 13);
 			this.label26.TabIndex = 22;
@@ -1243,7 +1243,7 @@ namespace jCOM1939MonitorPro
 			// label27
 			// 
 			this.label27.AutoSize = true;
-			this.label27.Location = new System.Drawing.Point(366, VIEWCOL_Receive_Descr);
+			this.label27.Location = new System.Drawing.Point(366, 10);
 			this.label27.Name = "label27";
 			this.label27.Size = new System.Drawing.Size(76, 13);
 			this.label27.TabIndex = 20;
@@ -1262,7 +1262,7 @@ namespace jCOM1939MonitorPro
 			// label28
 			// 
 			this.label28.AutoSize = true;
-			this.label28.Location = new System.Drawing.Point(VIEWCOLCOUNT_Receive, 8);
+			this.label28.Location = new System.Drawing.Point(11, 8);
 			this.label28.Name = "label28";
 			this.label28.Size = new System.Drawing.Size(33, 13);
 			this.label28.TabIndex = 18;
@@ -1293,7 +1293,7 @@ namespace jCOM1939MonitorPro
 			this.tabSimulator.Location = new System.Drawing.Point(4, 22);
 			this.tabSimulator.Name = "tabSimulator";
 			this.tabSimulator.Size = new System.Drawing.Size(960, 223);
-			this.tabSimulator.TabIndex = VIEWCOLCOUNT_Receive;
+			this.tabSimulator.TabIndex = 11;
 			this.tabSimulator.Text = "Simulator";
 			// 
 			// label46
@@ -1431,7 +1431,7 @@ namespace jCOM1939MonitorPro
 			// label64
 			// 
 			this.label64.AutoSize = true;
-			this.label64.Location = new System.Drawing.Point(VIEWCOLCOUNT_Receive, 65);
+			this.label64.Location = new System.Drawing.Point(11, 65);
 			this.label64.Name = "label64";
 			this.label64.Size = new System.Drawing.Size(41, 13);
 			this.label64.TabIndex = 50;
@@ -1466,7 +1466,7 @@ namespace jCOM1939MonitorPro
 			// label78
 			// 
 			this.label78.AutoSize = true;
-			this.label78.Location = new System.Drawing.Point(VIEWCOLCOUNT_Receive, 36);
+			this.label78.Location = new System.Drawing.Point(11, 36);
 			this.label78.Name = "label78";
 			this.label78.Size = new System.Drawing.Size(36, 13);
 			this.label78.TabIndex = 46;
@@ -1520,7 +1520,7 @@ namespace jCOM1939MonitorPro
 			// label81
 			// 
 			this.label81.AutoSize = true;
-			this.label81.Location = new System.Drawing.Point(VIEWCOLCOUNT_Receive, 8);
+			this.label81.Location = new System.Drawing.Point(11, 8);
 			this.label81.Name = "label81";
 			this.label81.Size = new System.Drawing.Size(33, 13);
 			this.label81.TabIndex = 40;
@@ -1560,7 +1560,7 @@ namespace jCOM1939MonitorPro
 			// 
 			this.txtPGNData4.Enabled = false;
 			this.txtPGNData4.Location = new System.Drawing.Point(45, 45);
-			this.txtPGNData4.MaxLength = VIEWCOL_Receive_Descr;
+			this.txtPGNData4.MaxLength = 10;
 			this.txtPGNData4.Name = "txtPGNData4";
 			this.txtPGNData4.Size = new System.Drawing.Size(108, 20);
 			this.txtPGNData4.TabIndex = 26;
@@ -1663,7 +1663,7 @@ namespace jCOM1939MonitorPro
 			// 
 			this.txtPGNData3.Enabled = false;
 			this.txtPGNData3.Location = new System.Drawing.Point(45, 45);
-			this.txtPGNData3.MaxLength = VIEWCOL_Receive_Descr;
+			this.txtPGNData3.MaxLength = 10;
 			this.txtPGNData3.Name = "txtPGNData3";
 			this.txtPGNData3.Size = new System.Drawing.Size(108, 20);
 			this.txtPGNData3.TabIndex = 26;
@@ -1766,7 +1766,7 @@ namespace jCOM1939MonitorPro
 			// 
 			this.txtPGNData2.Enabled = false;
 			this.txtPGNData2.Location = new System.Drawing.Point(45, 45);
-			this.txtPGNData2.MaxLength = VIEWCOL_Receive_Descr;
+			this.txtPGNData2.MaxLength = 10;
 			this.txtPGNData2.Name = "txtPGNData2";
 			this.txtPGNData2.Size = new System.Drawing.Size(108, 20);
 			this.txtPGNData2.TabIndex = 26;
@@ -1869,7 +1869,7 @@ namespace jCOM1939MonitorPro
 			// 
 			this.txtPGNData1.Enabled = false;
 			this.txtPGNData1.Location = new System.Drawing.Point(45, 45);
-			this.txtPGNData1.MaxLength = VIEWCOL_Receive_Descr;
+			this.txtPGNData1.MaxLength = 10;
 			this.txtPGNData1.Name = "txtPGNData1";
 			this.txtPGNData1.Size = new System.Drawing.Size(108, 20);
 			this.txtPGNData1.TabIndex = 26;
@@ -1961,7 +1961,7 @@ namespace jCOM1939MonitorPro
 			this.tabBitData.Location = new System.Drawing.Point(4, 22);
 			this.tabBitData.Name = "tabBitData";
 			this.tabBitData.Size = new System.Drawing.Size(960, 223);
-			this.tabBitData.TabIndex = VIEWCOL_Receive_Descr;
+			this.tabBitData.TabIndex = 10;
 			this.tabBitData.Text = "Bit Data";
 			// 
 			// groupBox11
@@ -1999,7 +1999,7 @@ namespace jCOM1939MonitorPro
 			// label76
 			// 
 			this.label76.AutoSize = true;
-			this.label76.Location = new System.Drawing.Point(VIEWCOL_Receive_Descr, 48);
+			this.label76.Location = new System.Drawing.Point(10, 48);
 			this.label76.Name = "label76";
 			this.label76.Size = new System.Drawing.Size(160, 13);
 			this.label76.TabIndex = 39;
@@ -2087,7 +2087,7 @@ namespace jCOM1939MonitorPro
 			// chkBit41
 			// 
 			this.chkBit41.AutoSize = true;
-			this.chkBit41.Location = new System.Drawing.Point(VIEWCOLCOUNT_Receive, 63);
+			this.chkBit41.Location = new System.Drawing.Point(11, 63);
 			this.chkBit41.Name = "chkBit41";
 			this.chkBit41.Size = new System.Drawing.Size(15, 14);
 			this.chkBit41.TabIndex = 28;
@@ -2175,7 +2175,7 @@ namespace jCOM1939MonitorPro
 			// label74
 			// 
 			this.label74.AutoSize = true;
-			this.label74.Location = new System.Drawing.Point(VIEWCOL_Receive_Descr, 47);
+			this.label74.Location = new System.Drawing.Point(10, 47);
 			this.label74.Name = "label74";
 			this.label74.Size = new System.Drawing.Size(160, 13);
 			this.label74.TabIndex = 39;
@@ -2263,7 +2263,7 @@ namespace jCOM1939MonitorPro
 			// chkBit21
 			// 
 			this.chkBit21.AutoSize = true;
-			this.chkBit21.Location = new System.Drawing.Point(VIEWCOLCOUNT_Receive, 63);
+			this.chkBit21.Location = new System.Drawing.Point(11, 63);
 			this.chkBit21.Name = "chkBit21";
 			this.chkBit21.Size = new System.Drawing.Size(15, 14);
 			this.chkBit21.TabIndex = 28;
@@ -2351,7 +2351,7 @@ namespace jCOM1939MonitorPro
 			// label75
 			// 
 			this.label75.AutoSize = true;
-			this.label75.Location = new System.Drawing.Point(VIEWCOL_Receive_Descr, 47);
+			this.label75.Location = new System.Drawing.Point(10, 47);
 			this.label75.Name = "label75";
 			this.label75.Size = new System.Drawing.Size(160, 13);
 			this.label75.TabIndex = 39;
@@ -2439,7 +2439,7 @@ namespace jCOM1939MonitorPro
 			// chkBit31
 			// 
 			this.chkBit31.AutoSize = true;
-			this.chkBit31.Location = new System.Drawing.Point(VIEWCOLCOUNT_Receive, 63);
+			this.chkBit31.Location = new System.Drawing.Point(11, 63);
 			this.chkBit31.Name = "chkBit31";
 			this.chkBit31.Size = new System.Drawing.Size(15, 14);
 			this.chkBit31.TabIndex = 28;
@@ -2527,7 +2527,7 @@ namespace jCOM1939MonitorPro
 			// label73
 			// 
 			this.label73.AutoSize = true;
-			this.label73.Location = new System.Drawing.Point(VIEWCOL_Receive_Descr, 47);
+			this.label73.Location = new System.Drawing.Point(10, 47);
 			this.label73.Name = "label73";
 			this.label73.Size = new System.Drawing.Size(160, 13);
 			this.label73.TabIndex = 38;
@@ -2615,7 +2615,7 @@ namespace jCOM1939MonitorPro
 			// chkBit11
 			// 
 			this.chkBit11.AutoSize = true;
-			this.chkBit11.Location = new System.Drawing.Point(VIEWCOLCOUNT_Receive, 63);
+			this.chkBit11.Location = new System.Drawing.Point(11, 63);
 			this.chkBit11.Name = "chkBit11";
 			this.chkBit11.Size = new System.Drawing.Size(15, 14);
 			this.chkBit11.TabIndex = 28;
@@ -2722,7 +2722,7 @@ namespace jCOM1939MonitorPro
 			// 
 			// btnNewRecFile
 			// 
-			this.btnNewRecFile.Location = new System.Drawing.Point(VIEWCOL_Receive_Descr, 72);
+			this.btnNewRecFile.Location = new System.Drawing.Point(10, 72);
 			this.btnNewRecFile.Name = "btnNewRecFile";
 			this.btnNewRecFile.Size = new System.Drawing.Size(90, 21);
 			this.btnNewRecFile.TabIndex = 128;
@@ -2776,7 +2776,7 @@ namespace jCOM1939MonitorPro
 			this.grpDataDisplay.Controls.Add(this.radioButton1);
 			this.grpDataDisplay.Controls.Add(this.button1);
 			this.grpDataDisplay.Controls.Add(this.button3);
-			this.grpDataDisplay.Location = new System.Drawing.Point(VIEWCOLCOUNT_Receive, 93);
+			this.grpDataDisplay.Location = new System.Drawing.Point(11, 93);
 			this.grpDataDisplay.Name = "grpDataDisplay";
 			this.grpDataDisplay.Size = new System.Drawing.Size(324, 124);
 			this.grpDataDisplay.TabIndex = 8;
@@ -2857,7 +2857,7 @@ namespace jCOM1939MonitorPro
 			this.button1.Location = new System.Drawing.Point(88, 19);
 			this.button1.Name = "button1";
 			this.button1.Size = new System.Drawing.Size(79, 29);
-			this.button1.TabIndex = VIEWCOL_Receive_Descr;
+			this.button1.TabIndex = 10;
 			this.button1.Text = "Resume";
 			this.button1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			this.button1.UseVisualStyleBackColor = true;
@@ -2868,7 +2868,7 @@ namespace jCOM1939MonitorPro
 			this.button3.Enabled = false;
 			this.button3.Image = global::jCOM1939MonitorPro.Properties.Resources.Stop_Recording;
 			this.button3.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-			this.button3.Location = new System.Drawing.Point(VIEWCOLCOUNT_Receive, 19);
+			this.button3.Location = new System.Drawing.Point(11, 19);
 			this.button3.Name = "button3";
 			this.button3.Size = new System.Drawing.Size(70, 29);
 			this.button3.TabIndex = 8;
@@ -2883,7 +2883,7 @@ namespace jCOM1939MonitorPro
 			this.grpRecorder.Controls.Add(this.btnRecPause);
 			this.grpRecorder.Controls.Add(this.btnRecStop);
 			this.grpRecorder.Controls.Add(this.btnRecRecord);
-			this.grpRecorder.Location = new System.Drawing.Point(VIEWCOLCOUNT_Receive, 6);
+			this.grpRecorder.Location = new System.Drawing.Point(11, 6);
 			this.grpRecorder.Name = "grpRecorder";
 			this.grpRecorder.Size = new System.Drawing.Size(324, 81);
 			this.grpRecorder.TabIndex = 7;
@@ -2895,7 +2895,7 @@ namespace jCOM1939MonitorPro
 			this.lblRecordings.Location = new System.Drawing.Point(13, 53);
 			this.lblRecordings.Name = "lblRecordings";
 			this.lblRecordings.Size = new System.Drawing.Size(225, 13);
-			this.lblRecordings.TabIndex = VIEWCOLCOUNT_Receive;
+			this.lblRecordings.TabIndex = 11;
 			this.lblRecordings.Text = "0";
 			this.lblRecordings.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			this.lblRecordings.Visible = false;
@@ -2909,7 +2909,7 @@ namespace jCOM1939MonitorPro
 			this.btnRecDisplay.Location = new System.Drawing.Point(249, 19);
 			this.btnRecDisplay.Name = "btnRecDisplay";
 			this.btnRecDisplay.Size = new System.Drawing.Size(70, 29);
-			this.btnRecDisplay.TabIndex = VIEWCOL_Receive_Descr;
+			this.btnRecDisplay.TabIndex = 10;
 			this.btnRecDisplay.Text = "Display";
 			this.btnRecDisplay.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			this.btnRecDisplay.UseVisualStyleBackColor = true;
@@ -2921,7 +2921,7 @@ namespace jCOM1939MonitorPro
 			this.btnRecPause.Enabled = false;
 			this.btnRecPause.Image = global::jCOM1939MonitorPro.Properties.Resources.Pause_Recording;
 			this.btnRecPause.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-			this.btnRecPause.Location = new System.Drawing.Point(VIEWCOLCOUNT_Receive, 19);
+			this.btnRecPause.Location = new System.Drawing.Point(11, 19);
 			this.btnRecPause.Name = "btnRecPause";
 			this.btnRecPause.Size = new System.Drawing.Size(76, 29);
 			this.btnRecPause.TabIndex = 9;
@@ -3244,7 +3244,7 @@ namespace jCOM1939MonitorPro
 			// lblHWVersion
 			// 
 			this.lblHWVersion.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-			this.lblHWVersion.Location = new System.Drawing.Point(663, VIEWCOLCOUNT_Receive);
+			this.lblHWVersion.Location = new System.Drawing.Point(663, 11);
 			this.lblHWVersion.Name = "lblHWVersion";
 			this.lblHWVersion.Size = new System.Drawing.Size(83, 18);
 			this.lblHWVersion.TabIndex = 45;
@@ -3252,7 +3252,7 @@ namespace jCOM1939MonitorPro
 			// lblSWVersion
 			// 
 			this.lblSWVersion.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-			this.lblSWVersion.Location = new System.Drawing.Point(858, VIEWCOLCOUNT_Receive);
+			this.lblSWVersion.Location = new System.Drawing.Point(858, 11);
 			this.lblSWVersion.Name = "lblSWVersion";
 			this.lblSWVersion.Size = new System.Drawing.Size(83, 18);
 			this.lblSWVersion.TabIndex = 44;
@@ -3300,7 +3300,7 @@ namespace jCOM1939MonitorPro
 			this.btnClearGatewayLog.Location = new System.Drawing.Point(392, 188);
 			this.btnClearGatewayLog.Name = "btnClearGatewayLog";
 			this.btnClearGatewayLog.Size = new System.Drawing.Size(90, 21);
-			this.btnClearGatewayLog.TabIndex = VIEWCOLCOUNT_Receive;
+			this.btnClearGatewayLog.TabIndex = 11;
 			this.btnClearGatewayLog.Text = "Clear Log";
 			this.btnClearGatewayLog.UseVisualStyleBackColor = true;
 			this.btnClearGatewayLog.Click += new System.EventHandler(this.btnClearGatewayLog_Click);
@@ -3350,7 +3350,7 @@ namespace jCOM1939MonitorPro
 			this.btnSettingsDataView2.Location = new System.Drawing.Point(186, 167);
 			this.btnSettingsDataView2.Name = "btnSettingsDataView2";
 			this.btnSettingsDataView2.Size = new System.Drawing.Size(72, 21);
-			this.btnSettingsDataView2.TabIndex = VIEWCOL_Receive_Descr;
+			this.btnSettingsDataView2.TabIndex = 10;
 			this.btnSettingsDataView2.Text = "All hex";
 			this.btnSettingsDataView2.UseVisualStyleBackColor = true;
 			this.btnSettingsDataView2.Click += new System.EventHandler(this.btnSettingsDataView2_Click);
