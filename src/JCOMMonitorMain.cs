@@ -178,8 +178,8 @@ namespace jCOM1939MonitorPro
 		}
 		
 		/// <summary>
-		/// The shown code does not check this limit when frames are added, so the list must be
-		/// flushed before nJ1939DataFrameEntries reaches 100.
+		/// timerLoop_Tick hands the list to StoreDataFrameList as soon as nJ1939DataFrameEntries
+		/// reaches this limit.
 		/// </summary>
 		public const int MAX_J1939DataFrames		= 100;
 		public static J1939DataFrame[]		pJ1939DataFrames		= new J1939DataFrame[MAX_J1939DataFrames];

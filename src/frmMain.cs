@@ -1350,18 +1350,16 @@ namespace jCOM1939MonitorPro
 
 			// tell the gateway to lock all addresses (otherwise Address Claim will take to long)
 			jCOM1939.FA_J1939(PGNRequest);
-			// VIEWCOL_Receive_Descr is also used as the delay in milliseconds between gateway
-			// commands.
-			Thread.Sleep(VIEWCOL_Receive_Descr);
+			Thread.Sleep(10);
 
 			// set message mode
 			jCOM1939.MM_J1939(2); // This commands sets the Message mode. Address filtering is enabled and 
 									// proprietary messages are received properly.
-			Thread.Sleep(VIEWCOL_Receive_Descr);
+			Thread.Sleep(10);
 
 			// set ACK
 			jCOM1939.SA_J1939(0); // Set ACK: 0 = acknowledgement is disabled : messages will not be ack’ed on the CAN bus. 1 = acknowledgement is enabled
-			Thread.Sleep(VIEWCOL_Receive_Descr);
+			Thread.Sleep(10);
 
 		}
 
@@ -1590,7 +1588,7 @@ namespace jCOM1939MonitorPro
 							 // Every 100 frames the recorder buffer is handed to
 							 // StoreDataFrameList. The entry count has to be reset there, or the
 							 // array index overflows.
-							 if (Recorder.nJ1939DataFrameEntries >= 100)
+							 if (Recorder.nJ1939DataFrameEntries >= Recorder.MAX_J1939DataFrames)
 							 {
 								 Recorder.StoreDataFrameList();
 							 }
@@ -1609,7 +1607,7 @@ namespace jCOM1939MonitorPro
 
 						if (TimerScanNetwork.bStart && (lPGN == PGNAddressClaimed))
 						{
-							string[] t = new string[VIEWCOLCOUNT_Receive];
+							string[] t = new string[11];
 							t[0] = nSA.ToString();
 							t[1] = "0x";
 
@@ -1624,8 +1622,7 @@ namespace jCOM1939MonitorPro
 								t[1] += sA;
 							}
 
-							// The nine NAME fields go into columns 2 to 10, so
-							// VIEWCOLCOUNT_Receive must be at least 11.
+							// The nine NAME fields go into columns 2 to 10.
 							for (int k = 0; k <= 8; k++)
 							{
 								t[k+2] = GetNAMERowString(k, pData);
@@ -2308,8 +2305,8 @@ namespace jCOM1939MonitorPro
 		{
 			string sOut = "";
 			
-			// VIEWCOL_Receive_Descr is the threshold here. Values below it get a leading zero.
-			if(nIn >= VIEWCOL_Receive_Descr)
+			// Values below 10 get a leading zero.
+			if(nIn >= 10)
 			{
 				sOut = nIn.ToString();
 			}
