@@ -773,7 +773,7 @@ namespace jCOM1939MonitorPro
 					if (nRate != -1)
 					{
 						// from that point onwards, send the periodic message
-						jCOM1939.TXP_J1939(pTransmitPGNs[n].lPGN, pTransmitPGNs[n].cDestAddr, nJ1939NegotiatedAddress, pTransmitPGNs[n].cPriority, pTransmitPGNs[n].pData, pTransmitPGNs[n].nDataLen, (int)nRate, bDisplayTX);
+						jCOM1939.TXP_J1939(pTransmitPGNs[n].lPGN, pTransmitPGNs[n].cDestAddr, nJ1939NegotiatedAddress, pTransmitPGNs[n].cPriority, pTransmitPGNs[n].pData, pTransmitPGNs[n].nDataLen, nRate, bDisplayTX);
 					}
 
 					// A short pause between commands so the gateway is not flooded while the whole
@@ -1173,13 +1173,13 @@ namespace jCOM1939MonitorPro
 					// The manufacturer code has 11 bits: 8 bits from byte 3 as the high part, and
 					// the top 3 bits of byte 2 as the low part. Example: byte 3 = 0x01 and byte 2
 					// = 0x20 give 9.
-					UInt32 nMANCODE = (UInt32)((UInt32)((pNAME[3] << 3) & 0x7f8) + (((UInt32)(pNAME[2]) & 0xe0) >> 5));
+					int nMANCODE = ((pNAME[3] << 3) & 0x7f8) + ((pNAME[2] & 0xe0) >> 5);
 					s = nMANCODE.ToString();
 					break;
 				case (8):   // identity number byte 2-0 (bit 5-1) (21)
 					// The identity number has 21 bits: the low 5 bits of byte 2, followed by bytes
 					// 1 and 0.
-					UInt32 nIDNUM = (((UInt32)(pNAME[2] & 0x1F)) << 16 ) + (((UInt32)pNAME[1]) << 8) + ((UInt32)pNAME[0]);
+					int nIDNUM = ((pNAME[2] & 0x1F) << 16) + (pNAME[1] << 8) + pNAME[0];
 					s = nIDNUM.ToString();
 					break;
 
@@ -1639,7 +1639,7 @@ namespace jCOM1939MonitorPro
 						if(lPGN == PGNRequest)
 						{
 							// check for destination address
-                            if (((byte)nDA == nJ1939NegotiatedAddress) || (nDA == 0xFF))
+                            if ((nDA == nJ1939NegotiatedAddress) || (nDA == 0xFF))
 							{
 								ProcessRequestMessage(pData, nLength);
 							}
@@ -2983,8 +2983,8 @@ namespace jCOM1939MonitorPro
                         {
                             // The "###.##" format prints nothing before the point for values below
                             // 1, so the zero case is handled separately above.
-                            double d = (double)n / 128.0;
-                            sDescription += Convert.ToString(d.ToString("###.##"));
+                            double d = n / 128.0;
+                            sDescription += d.ToString("###.##");
                         }
 
                         sDescription += " deg. - Vehicle Speed: ";
@@ -2998,8 +2998,8 @@ namespace jCOM1939MonitorPro
                         }
                         else
                         {
-                            double d = (double)m / 256.0;
-                            string sTemp = Convert.ToString(d.ToString("###.##"));
+                            double d = m / 256.0;
+                            string sTemp = d.ToString("###.##");
 
                             // Results below 1 such as ".5" get a leading zero, so 0.5 km/h shows
                             // as "0.5".
@@ -3024,9 +3024,9 @@ namespace jCOM1939MonitorPro
 						sDescription = sDescription + " ";
 
 						// Latitude: Data 0 - 3
-						double d = (long)(nData[0] + (((ulong)nData[1]) << 8) + (((ulong)nData[2]) << 16) + (((ulong)nData[3]) << 24)) / 10000000.0;
+						double d = (nData[0] + (((ulong)nData[1]) << 8) + (((ulong)nData[2]) << 16) + (((ulong)nData[3]) << 24)) / 10000000.0;
 						d = d - 210.0;
-						string sTemp = Convert.ToString(d.ToString("##.#######"));
+						string sTemp = d.ToString("##.#######");
 
 						if (d < 0.0)
 						{
@@ -3038,9 +3038,9 @@ namespace jCOM1939MonitorPro
 						}				
 						
 						// Longitude: Data 4 - 7
-						double d2 = (long)(nData[4] + (((ulong)nData[5]) << 8) + (((ulong)nData[6]) << 16) + (((ulong)nData[7]) << 24)) / 10000000.0;
+						double d2 = (nData[4] + (((ulong)nData[5]) << 8) + (((ulong)nData[6]) << 16) + (((ulong)nData[7]) << 24)) / 10000000.0;
 						d2 = d2 - 210.0;
-						string sTemp2 = Convert.ToString(d2.ToString("##.#######"));
+						string sTemp2 = d2.ToString("##.#######");
 
 						if (d2 < 0.0)
 						{
