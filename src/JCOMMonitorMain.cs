@@ -149,7 +149,7 @@ namespace jCOM1939MonitorPro
 
 		public static bool				bSDCardPresent			= false;
 		public static bool				bSDCardInserted			= false;
-		public static bool				bSDCardErrror			= true;
+		public static bool				bSDCardError			= true;
 		public static bool				bRTCPresent				= false;
 		public static bool				bRTCHasBeenSet			= false;
 	}
@@ -251,59 +251,59 @@ namespace jCOM1939MonitorPro
 		public static bool StoreDataFrameList()
 		{
 			bool		bOut = true;
-			string		temp = "";
+			string		sLine = "";
 			
 			try
 			{
-				for (int nJ1939DataFrames = 0; nJ1939DataFrames < nJ1939DataFrameEntries; nJ1939DataFrames++)
+				for (int nFrame = 0; nFrame < nJ1939DataFrameEntries; nFrame++)
 				{
-					temp = "";
+					sLine = "";
 				
 					// Time of reception, under the TIME column
 					if (bTimeColumn)
 					{
-						temp += pJ1939DataFrames[nJ1939DataFrames].dtTime.ToString("yyyy-MM-dd HH:mm:ss.fff") + ",";
+						sLine += pJ1939DataFrames[nFrame].dtTime.ToString("yyyy-MM-dd HH:mm:ss.fff") + ",";
 					}
 
 					// General packet info
-					temp += pJ1939DataFrames[nJ1939DataFrames].sModus + "," +
-						pJ1939DataFrames[nJ1939DataFrames].lPGN + "," +
-						pJ1939DataFrames[nJ1939DataFrames].nSrc + "," +
-						pJ1939DataFrames[nJ1939DataFrames].nDest + "," +
-						pJ1939DataFrames[nJ1939DataFrames].nPriority + "," +
-						pJ1939DataFrames[nJ1939DataFrames].nDataLen + ",";
+					sLine += pJ1939DataFrames[nFrame].sModus + "," +
+						pJ1939DataFrames[nFrame].lPGN + "," +
+						pJ1939DataFrames[nFrame].nSrc + "," +
+						pJ1939DataFrames[nFrame].nDest + "," +
+						pJ1939DataFrames[nFrame].nPriority + "," +
+						pJ1939DataFrames[nFrame].nDataLen + ",";
 
 					// Packet data bytes
-					for (int nIndex = 0; nIndex < pJ1939DataFrames[nJ1939DataFrames].nDataLen; nIndex++)
+					for (int nIndex = 0; nIndex < pJ1939DataFrames[nFrame].nDataLen; nIndex++)
 					{
 						// "{0:X}" gives no leading zero, so single digits are padded, e.g. 0x0A
 						// gives "A" and then "0A". Bytes are joined by single spaces with none
 						// trailing, e.g. {0x01, 0xAB} gives "01 AB".
-						string sByte = String.Format("{0:X}", pJ1939DataFrames[nJ1939DataFrames].pData[nIndex]);
+						string sByte = String.Format("{0:X}", pJ1939DataFrames[nFrame].pData[nIndex]);
 						if (sByte.Length == 1)
 						{
 							sByte = "0" + sByte;
 						}
-						temp += sByte;
+						sLine += sByte;
 						
-						if (nIndex < pJ1939DataFrames[nJ1939DataFrames].nDataLen - 1)
+						if (nIndex < pJ1939DataFrames[nFrame].nDataLen - 1)
 						{	
-							temp += " ";
+							sLine += " ";
 						}
 					}
 
 					// Packet description
-					if (pJ1939DataFrames[nJ1939DataFrames].sDescription.Length > 0)
+					if (pJ1939DataFrames[nFrame].sDescription.Length > 0)
 					{
-						temp += "," + pJ1939DataFrames[nJ1939DataFrames].sDescription;
+						sLine += "," + pJ1939DataFrames[nFrame].sDescription;
 					}
 					else
 					{
-						temp += ",-";
+						sLine += ",-";
 					}
  
 
-					myFile.WriteLine(temp);
+					myFile.WriteLine(sLine);
 				}
 			}
 			catch

@@ -109,7 +109,7 @@ namespace jCOM1939MonitorPro
 		// the settings file in use: the one Open or Save As chose, "" until then
 		private string sAppFileName = "";
 
-		private void toolStripMenuItem1_Click(object sender, System.EventArgs e)
+		private void newToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
 			// take back the periodic messages, then the startup values and empty tables
 			LoadAllPeriodicMessages(true);
@@ -688,16 +688,16 @@ namespace jCOM1939MonitorPro
 				for(n=0; n < nTransmitEntries; n++) 
 				{
 					// find next lowest in unsorted index
-					long lLowestIndex = 2097152L;
+					long lLowestPGN = 2097152L;
 					int nLowestPointer = 0;
 					
 					for (int  k=0; k < nTransmitEntries; k++)
 					{
-						if (pTransmitPGNs[k].lPGN < lLowestIndex)
+						if (pTransmitPGNs[k].lPGN < lLowestPGN)
 						{
 							if (pTransmitPGNs[k].nRow == -1)
 							{
-								lLowestIndex = pTransmitPGNs[k].lPGN;
+								lLowestPGN = pTransmitPGNs[k].lPGN;
 								nLowestPointer = k;
 							}
 						}
@@ -800,17 +800,17 @@ namespace jCOM1939MonitorPro
 				if (bCheckDataField == true)
 				{
 					// convert string to number of bytes
-					string[] sNumOfBytes = s.Split(' ');
-					nDataLen = sNumOfBytes.Length;
+					string[] sBytes = s.Split(' ');
+					nDataLen = sBytes.Length;
 					pData	= new byte[nDataLen];
 
 					// convert any string to decimal, if format is correct.
 					int p = 0;
-					foreach (string thisStr in sNumOfBytes)
+					foreach (string sByte in sBytes)
 					{
 						// The loop stops at the first invalid byte. The remaining bytes of pData
 						// stay 0.
-						bRetVal = ConvertToByte(thisStr, ref pData[p++]);
+						bRetVal = ConvertToByte(sByte, ref pData[p++]);
 						if (!bRetVal)
 							break;
 					}
@@ -1099,7 +1099,7 @@ namespace jCOM1939MonitorPro
 		{
 			// The payload is the requested PGN, least significant byte first: 0x00EE00, which is
 			// the address-claimed PGN.
-			byte[] RequestData = new byte[3]{0x00, 0xEE, 0x00}; 
+			byte[] pRequestData = new byte[3]{0x00, 0xEE, 0x00}; 
 
 			if(nJ1939NegotiatedAddress != 0xfe) // Means not targeted
 			{
@@ -1113,7 +1113,7 @@ namespace jCOM1939MonitorPro
 				Thread.Sleep(200);
 
 				// transmit the message
-				jCOM1939.TX_J1939(PGNRequest, 255, nJ1939NegotiatedAddress, 6, RequestData, 3, false);
+				jCOM1939.TX_J1939(PGNRequest, 255, nJ1939NegotiatedAddress, 6, pRequestData, 3, false);
 	
 				// Now all messages order their address claim BUT because they lost the bus arbitration, only the device
 				// with the highest priority will get the claim
@@ -1607,28 +1607,28 @@ namespace jCOM1939MonitorPro
 
 						if (TimerScanNetwork.bStart && (lPGN == PGNAddressClaimed))
 						{
-							string[] t = new string[11];
-							t[0] = nSA.ToString();
-							t[1] = "0x";
+							string[] sSubItems = new string[11];
+							sSubItems[0] = nSA.ToString();
+							sSubItems[1] = "0x";
 
 							// The NAME is shown most significant byte first, so the bytes are read
 							// in reverse order, from 7 down to 0.
 							for (int n=7; n >= 0; n--)
 							{
-								string sA = String.Format("{0:X}", pData[n]);
-								if (sA.Length == 1)
-									sA = "0" + sA;
+								string sByte = String.Format("{0:X}", pData[n]);
+								if (sByte.Length == 1)
+									sByte = "0" + sByte;
 
-								t[1] += sA;
+								sSubItems[1] += sByte;
 							}
 
 							// The nine NAME fields go into columns 2 to 10.
 							for (int k = 0; k <= 8; k++)
 							{
-								t[k+2] = GetNAMERowString(k, pData);
+								sSubItems[k+2] = GetNAMERowString(k, pData);
 							}
 
-							ListViewItem lItem = new ListViewItem(t);
+							ListViewItem lItem = new ListViewItem(sSubItems);
 							listViewScanNetwork.Items.Add(lItem);
 
 							// DO NOT Display
@@ -1701,100 +1701,100 @@ namespace jCOM1939MonitorPro
 								}
 
 								// place the PGN into the display
-								string sArrangeFieldEntry = "";
+								string sArrangedFieldEntry = "";
 								string sTotalOutputString = "";
 
 								if (SessionFile.nDisplayPGN == 0)
 								{
-									sArrangeFieldEntry = lPGN.ToString();
+									sArrangedFieldEntry = lPGN.ToString();
 								}
 								else
 								{
-									sArrangeFieldEntry = String.Format("{0:X}", lPGN);
+									sArrangedFieldEntry = String.Format("{0:X}", lPGN);
 
-									while (sArrangeFieldEntry.Length < 4)
+									while (sArrangedFieldEntry.Length < 4)
 									{
-										sArrangeFieldEntry = "0" + sArrangeFieldEntry;
+										sArrangedFieldEntry = "0" + sArrangedFieldEntry;
 									}
 
-									sArrangeFieldEntry = sArrangeFieldEntry + "h";
+									sArrangedFieldEntry = sArrangedFieldEntry + "h";
 								}
 
 
-								while (sArrangeFieldEntry.Length < 6)
+								while (sArrangedFieldEntry.Length < 6)
 								{
-									sArrangeFieldEntry = " " + sArrangeFieldEntry;
+									sArrangedFieldEntry = " " + sArrangedFieldEntry;
 								}
 
 								// Put the PGN in the field
-								sTotalOutputString = sTotalOutputString + sArrangeFieldEntry;
+								sTotalOutputString = sTotalOutputString + sArrangedFieldEntry;
 
 								// place source address in the display
 								if (SessionFile.nDisplaySA == 0)
 								{
-									sArrangeFieldEntry = nSA.ToString();
+									sArrangedFieldEntry = nSA.ToString();
 								}
 								else
 								{
-									sArrangeFieldEntry = String.Format("{0:X}", nSA);
-									while (sArrangeFieldEntry.Length < 2)
+									sArrangedFieldEntry = String.Format("{0:X}", nSA);
+									while (sArrangedFieldEntry.Length < 2)
 									{
-										sArrangeFieldEntry = "0" + sArrangeFieldEntry;
+										sArrangedFieldEntry = "0" + sArrangedFieldEntry;
 									}
-									sArrangeFieldEntry = sArrangeFieldEntry + "h";
+									sArrangedFieldEntry = sArrangedFieldEntry + "h";
 								}
 	
-								while (sArrangeFieldEntry.Length < 5)
+								while (sArrangedFieldEntry.Length < 5)
 								{
-									sArrangeFieldEntry = " " + sArrangeFieldEntry;
+									sArrangedFieldEntry = " " + sArrangedFieldEntry;
 								}
 
 								// Put the SA in the field
-								sTotalOutputString = sTotalOutputString + sArrangeFieldEntry;
+								sTotalOutputString = sTotalOutputString + sArrangedFieldEntry;
 
 								// place destination address in the display
 								if(SessionFile.nDisplayDA == 0)
 								{
-									sArrangeFieldEntry = nDA.ToString();
+									sArrangedFieldEntry = nDA.ToString();
 								}
 								else
 								{
-									sArrangeFieldEntry = String.Format("{0:X}", nDA);
+									sArrangedFieldEntry = String.Format("{0:X}", nDA);
 									
-									while (sArrangeFieldEntry.Length < 2)
+									while (sArrangedFieldEntry.Length < 2)
 									{
-										sArrangeFieldEntry = "0" + sArrangeFieldEntry;
+										sArrangedFieldEntry = "0" + sArrangedFieldEntry;
 									}
 							
-									sArrangeFieldEntry = sArrangeFieldEntry + "h";						
+									sArrangedFieldEntry = sArrangedFieldEntry + "h";						
 								}
 
-								while (sArrangeFieldEntry.Length < 5)
+								while (sArrangedFieldEntry.Length < 5)
 								{
-									sArrangeFieldEntry = " " + sArrangeFieldEntry;
+									sArrangedFieldEntry = " " + sArrangedFieldEntry;
 								}
 
 								// Put the DA in the field
-								sTotalOutputString = sTotalOutputString + sArrangeFieldEntry;
+								sTotalOutputString = sTotalOutputString + sArrangedFieldEntry;
 
 								// next puts the priority and data length into the output string
-								sArrangeFieldEntry = nPrio.ToString();
+								sArrangedFieldEntry = nPrio.ToString();
 								
-								while (sArrangeFieldEntry.Length < 3)
+								while (sArrangedFieldEntry.Length < 3)
 								{
-									sArrangeFieldEntry = " " + sArrangeFieldEntry;
+									sArrangedFieldEntry = " " + sArrangedFieldEntry;
 								}
 
-								sTotalOutputString = sTotalOutputString + sArrangeFieldEntry;
+								sTotalOutputString = sTotalOutputString + sArrangedFieldEntry;
 
-								sArrangeFieldEntry = nLength.ToString();
+								sArrangedFieldEntry = nLength.ToString();
 
-								while (sArrangeFieldEntry.Length < 3)
+								while (sArrangedFieldEntry.Length < 3)
 								{
-									sArrangeFieldEntry = " " + sArrangeFieldEntry;
+									sArrangedFieldEntry = " " + sArrangedFieldEntry;
 								}
 
-								sTotalOutputString = sTotalOutputString + sArrangeFieldEntry;
+								sTotalOutputString = sTotalOutputString + sArrangedFieldEntry;
 
 								// put the complete output string into the display
 								c1FlexGridReceive.set_TextMatrix(nReceivedMessagesCounter, 4, sTotalOutputString);
@@ -2866,7 +2866,7 @@ namespace jCOM1939MonitorPro
 
 		#endregion
 
-		public string CreatePGNSDescription(long lPGN, byte[] nData)
+		public string CreatePGNSDescription(long lPGN, byte[] pData)
 		{
 			string sDescription = "";
 			bool bFound = false;
@@ -2899,7 +2899,7 @@ namespace jCOM1939MonitorPro
 
 			if (bFound == false)
 			{
-				// Built-in decoding indexes nData directly; the position case reads all 8 bytes,
+				// Built-in decoding indexes pData directly; the position case reads all 8 bytes,
 				// and the other cases read up to byte 5.
 				sDescription = "";
 
@@ -2909,7 +2909,7 @@ namespace jCOM1939MonitorPro
 					case (PGNRequest) :
 					{
 						// note: this is the RQST-PGN
-						long lRequestPGN = nData[0] + ((long)nData[1] << 8) + ((long)nData[2] << 16);
+						long lRequestPGN = pData[0] + ((long)pData[1] << 8) + ((long)pData[2] << 16);
 						sDescription = "Requesting PGN " + lRequestPGN.ToString();
 
 					} break;
@@ -2919,11 +2919,11 @@ namespace jCOM1939MonitorPro
 						sDescription = "Time & Date: ";
 
 						// Year byte 5
-						int nTD = 1985 + nData[5];
+						int nTD = 1985 + pData[5];
 						sDescription = sDescription + nTD.ToString() + "-";
 
 						// Month = byte 3 
-						string sTD = nData[3].ToString();
+						string sTD = pData[3].ToString();
 						if (sTD.Length == 1)
 						{
 							sTD = "0" + sTD;
@@ -2931,7 +2931,7 @@ namespace jCOM1939MonitorPro
 						sDescription = sDescription + sTD + "-";
 
 						// day = byte 4
-						nTD = (nData[4] / 4) + 1;
+						nTD = (pData[4] / 4) + 1;
 						sTD = nTD.ToString();
 						if (sTD.Length == 1)
 						{
@@ -2941,14 +2941,14 @@ namespace jCOM1939MonitorPro
 
 
 						// hh:mm:ss.ss (local) byte 2 - 0
-						sTD = nData[2].ToString();
+						sTD = pData[2].ToString();
 						if (sTD.Length == 1)
 						{
 							sTD = "0" + sTD;
 						}
 						sDescription = sDescription + sTD + ":";
 
-						sTD = nData[1].ToString();
+						sTD = pData[1].ToString();
 						if (sTD.Length == 1)
 						{
 							sTD = "0" + sTD;
@@ -2956,7 +2956,7 @@ namespace jCOM1939MonitorPro
 						sDescription = sDescription + sTD + ".";
 
 						// Seconds are kept in quarter-second steps, so raw 100 gives 25.
-						nTD = (nData[0] / 4);
+						nTD = (pData[0] / 4);
 						sTD = nTD.ToString();
 						if (sTD.Length == 1)
 						{
@@ -2970,7 +2970,7 @@ namespace jCOM1939MonitorPro
 						sDescription = "Compass Bearing: ";
 						// The heading is a 16-bit little-endian value in units of 1/128 degree.
 						// Example: 0x2D00 = 11520 gives 90 deg.
-						int n = nData[0] + (nData[1] << 8);
+						int n = pData[0] + (pData[1] << 8);
 
 
 
@@ -2990,7 +2990,7 @@ namespace jCOM1939MonitorPro
                         sDescription += " deg. - Vehicle Speed: ";
 
                         // resolution vehicle speed = 1/256 km/h; range 0 to 250.996 km/h
-                        int m = nData[2] + (nData[3] << 8);
+                        int m = pData[2] + (pData[3] << 8);
 
                         if (m == 0)
                         {
@@ -3024,7 +3024,7 @@ namespace jCOM1939MonitorPro
 						sDescription = sDescription + " ";
 
 						// Latitude: Data 0 - 3
-						double d = (nData[0] + (((ulong)nData[1]) << 8) + (((ulong)nData[2]) << 16) + (((ulong)nData[3]) << 24)) / 10000000.0;
+						double d = (pData[0] + (((ulong)pData[1]) << 8) + (((ulong)pData[2]) << 16) + (((ulong)pData[3]) << 24)) / 10000000.0;
 						d = d - 210.0;
 						string sTemp = d.ToString("##.#######");
 
@@ -3038,7 +3038,7 @@ namespace jCOM1939MonitorPro
 						}				
 						
 						// Longitude: Data 4 - 7
-						double d2 = (nData[4] + (((ulong)nData[5]) << 8) + (((ulong)nData[6]) << 16) + (((ulong)nData[7]) << 24)) / 10000000.0;
+						double d2 = (pData[4] + (((ulong)pData[5]) << 8) + (((ulong)pData[6]) << 16) + (((ulong)pData[7]) << 24)) / 10000000.0;
 						d2 = d2 - 210.0;
 						string sTemp2 = d2.ToString("##.#######");
 

@@ -101,7 +101,7 @@ namespace jCOM1939MonitorPro.Tests
 				InFileDialog(() => Invoke(f, "saveAsToolStripMenuItem_Click"), sFile);
 				Assert.Empty(ClosePrompts(f));
 
-				Invoke(f, "toolStripMenuItem1_Click");
+				Invoke(f, "newToolStripMenuItem_Click");
 				Assert.Equal("128", Get<TextBox>(f, "txtPreferredAddr").Text);
 				Assert.Empty(Get<ListView>(f, "listViewTransmit").Items);
 
