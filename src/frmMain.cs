@@ -1078,7 +1078,7 @@ namespace jCOM1939MonitorPro
 		private void ProcessRequestMessage(byte[] pData, int nLength)
 		{
 			// a Request carries the requested PGN, 3 bytes, least significant byte first
-			long lPGN = pData[0] + ((long)pData[1] << 8) + ((long)pData[2] << 16);
+			long lPGN = pData[0] + (pData[1] << 8) + (pData[2] << 16);
 
 			// only an ECU with a claimed address answers
 			if ((nLength >= 3) && (nJ1939NegotiatedAddress <= 253))
@@ -1166,8 +1166,8 @@ namespace jCOM1939MonitorPro
 					s = nFUNCINST.ToString();
 					break;
 				case (6):   // ECU_Instance byte 4 (bit 7-1) (3)
-					int nRes = pNAME[4] & (0x07);
-					s = nRes.ToString();
+					int nECUINST = pNAME[4] & (0x07);
+					s = nECUINST.ToString();
 					break;
 				case (7):   // Manufacturer code byte 4-3 (bit 8-1) (11)
 					// The manufacturer code has 11 bits: 8 bits from byte 3 as the high part, and
@@ -1546,7 +1546,7 @@ namespace jCOM1939MonitorPro
 					case (0) :
 					{
 						bool bDisplayMessage = true;
-						bool bTransmitMessage = true;
+						bool bReceivedMessage = true;
 						#region ReceivedMessagesCounter
 
 						//Check if Message is transmit message
@@ -1556,14 +1556,14 @@ namespace jCOM1939MonitorPro
 							// Such frames are marked TX and get a different column marker.
 							if (pTransmitPGNs[n].lPGN == lPGN)
 							{
-								bTransmitMessage = false;
+								bReceivedMessage = false;
 								break;
 							}
 						}
-						//Save the data in the CTalkRecorder
+						//Save the data in the Recorder
 						if (bRecSessionOn)
 						{
-							 if (bTransmitMessage) 
+							 if (bReceivedMessage) 
 								   Recorder.pJ1939DataFrames[Recorder.nJ1939DataFrameEntries].sModus = "RX";
 							 else
 								   Recorder.pJ1939DataFrames[Recorder.nJ1939DataFrameEntries].sModus = "TX";
@@ -1691,7 +1691,7 @@ namespace jCOM1939MonitorPro
 								c1FlexGridReceive.set_TextMatrix(nReceivedMessagesCounter, 0, nReceivedMessagesCounter.ToString());
 
 								// if received message was generated in the gateway or from outside
-								if (bTransmitMessage == true)
+								if (bReceivedMessage == true)
 								{
 									c1FlexGridReceive.set_TextMatrix(nReceivedMessagesCounter, 2, " x");
 								}
@@ -1915,7 +1915,7 @@ namespace jCOM1939MonitorPro
 								}
 
 								// If the received message was generated in the gateway or from outside
-								if(bTransmitMessage == true)
+								if(bReceivedMessage == true)
 								{
 									c1FlexGridReceive.set_TextMatrix(nPGNIndex + 1, 2, " x");
 								}
@@ -2066,7 +2066,7 @@ namespace jCOM1939MonitorPro
 					case (10) :
 					{
 						string sTemp = "";
-						bool bHaltRX = true;
+						bool bTakeAddress = true;
 
 						// Status will continue to be given after sucessful claim
 						switch(pData[0])
@@ -2081,7 +2081,7 @@ namespace jCOM1939MonitorPro
 
 							case (3) :
 								sTemp = "Address Claim Failed.";
-								bHaltRX = false;
+								bTakeAddress = false;
 								break;
 
 							case (4) :
@@ -2093,9 +2093,9 @@ namespace jCOM1939MonitorPro
 						// update gateway log
 						UpdateGatewayLog("REPSTATUS - " + sTemp);
 						
-						// bHaltRX also stays true for pData[0] values not listed above, so
+						// bTakeAddress also stays true for pData[0] values not listed above, so
 						// pData[1] is taken as the address in that case as well.
-						if (bHaltRX) 
+						if (bTakeAddress) 
 						{
 							nJ1939NegotiatedAddress = pData[1];
 							lblClaimedAddr.Text = pData[1].ToString();
@@ -2909,7 +2909,7 @@ namespace jCOM1939MonitorPro
 					case (PGNRequest) :
 					{
 						// note: this is the RQST-PGN
-						long lRequestPGN = pData[0] + ((long)pData[1] << 8) + ((long)pData[2] << 16);
+						long lRequestPGN = pData[0] + (pData[1] << 8) + (pData[2] << 16);
 						sDescription = "Requesting PGN " + lRequestPGN.ToString();
 
 					} break;
